@@ -1,0 +1,384 @@
+namespace CommissioningSoftware.iLON_SmartServer {
+	using System.Xml.Serialization;
+	[System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.0.30319.34230")]
+	[System.SerializableAttribute()]
+	[System.Diagnostics.DebuggerStepThroughAttribute()]
+	[System.ComponentModel.DesignerCategoryAttribute("code")]
+	[System.Xml.Serialization.XmlTypeAttribute(Namespace="http://wsdl.echelon.com/web_services_ns/ilon100/v4.0/message/")]
+	[System.Xml.Serialization.XmlIncludeAttribute(typeof(UFPTrealTimeClock_Data_DpRef))]
+	[System.Xml.Serialization.XmlIncludeAttribute(typeof(UFPTalarmNotifier_Input_DpRef))]
+	[System.Xml.Serialization.XmlIncludeAttribute(typeof(UFPTscheduler_BaseTime_DpRef))]
+	[System.Xml.Serialization.XmlIncludeAttribute(typeof(UFPTscheduler_DpRef))]
+	[System.Xml.Serialization.XmlIncludeAttribute(typeof(UFPTdataLogger_DpRef))]
+	[System.Xml.Serialization.XmlIncludeAttribute(typeof(UFPTalarmNotifier_DpRef))]
+	[System.Xml.Serialization.XmlIncludeAttribute(typeof(UFPTanalogFunctionBlock_DpRef))]
+	[System.Xml.Serialization.XmlIncludeAttribute(typeof(UFPTtypeTranslator_DpRef))]
+	public class E_DpRef : object, System.ComponentModel.INotifyPropertyChanged {
+		
+		private string uCPTnameField;
+		
+		private string uCPTformatDescriptionField;
+		
+		private string dpTypeField;
+		
+		private DpRef_eDiscriminator discrimField;
+		
+		private bool discrimFieldSpecified;
+		
+		[System.Xml.Serialization.XmlElementAttribute(Order=0)]
+		public string UCPTname {
+			get {
+				return this.uCPTnameField;
+			}
+			set {
+				this.uCPTnameField = value;
+				this.RaisePropertyChanged("UCPTname");
+			}
+		}
+		
+		[System.Xml.Serialization.XmlElementAttribute(Order=1)]
+		public string UCPTformatDescription {
+			get {
+				return this.uCPTformatDescriptionField;
+			}
+			set {
+				this.uCPTformatDescriptionField = value;
+				this.RaisePropertyChanged("UCPTformatDescription");
+			}
+		}
+		
+		[System.Xml.Serialization.XmlAttributeAttribute()]
+		public string dpType {
+			get {
+				return this.dpTypeField;
+			}
+			set {
+				this.dpTypeField = value;
+				this.RaisePropertyChanged("dpType");
+			}
+		}
+		
+		[System.Xml.Serialization.XmlAttributeAttribute()]
+		public DpRef_eDiscriminator discrim {
+			get {
+				return this.discrimField;
+			}
+			set {
+				this.discrimField = value;
+				this.RaisePropertyChanged("discrim");
+			}
+		}
+		
+		[System.Xml.Serialization.XmlIgnoreAttribute()]
+		public bool discrimSpecified {
+			get {
+				return this.discrimFieldSpecified;
+			}
+			set {
+				this.discrimFieldSpecified = value;
+				this.RaisePropertyChanged("discrimSpecified");
+			}
+		}
+		
+		public event System.ComponentModel.PropertyChangedEventHandler PropertyChanged;
+		
+		protected void RaisePropertyChanged(string propertyName) {
+			System.ComponentModel.PropertyChangedEventHandler propertyChanged = this.PropertyChanged;
+			if ((propertyChanged != null)) {
+				propertyChanged(this, new System.ComponentModel.PropertyChangedEventArgs(propertyName));
+			}
+		}
+	}
+	
+	[System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.0.30319.34230")]
+	[System.SerializableAttribute()]
+	[System.Diagnostics.DebuggerStepThroughAttribute()]
+	[System.ComponentModel.DesignerCategoryAttribute("code")]
+	[System.Xml.Serialization.XmlTypeAttribute(AnonymousType=true, Namespace="http://wsdl.echelon.com/web_services_ns/ilon100/v4.0/message/")]
+	public class UFPTalarmNotifier_Input_DpRefAlarmFlags : object, System.ComponentModel.INotifyPropertyChanged {
+		
+		private short uCPTlogEnableField;
+		
+		private short uCPTinvisibleField;
+		
+		private short uCPTclearRequiredField;
+		
+		private short uCPTackRequiredField;
+		
+		private short uCPTdisabledField;
+		
+		private short uCPTcovEnabledField;
+		
+		[System.Xml.Serialization.XmlElementAttribute(Order=0)]
+		public short UCPTlogEnable {
+			get {
+				return this.uCPTlogEnableField;
+			}
+			set {
+				this.uCPTlogEnableField = value;
+				this.RaisePropertyChanged("UCPTlogEnable");
+			}
+		}
+		
+		[System.Xml.Serialization.XmlElementAttribute(Order=1)]
+		public short UCPTinvisible {
+			get {
+				return this.uCPTinvisibleField;
+			}
+			set {
+				this.uCPTinvisibleField = value;
+				this.RaisePropertyChanged("UCPTinvisible");
+			}
+		}
+		
+		[System.Xml.Serialization.XmlElementAttribute(Order=2)]
+		public short UCPTclearRequired {
+			get {
+				return this.uCPTclearRequiredField;
+			}
+			set {
+				this.uCPTclearRequiredField = value;
+				this.RaisePropertyChanged("UCPTclearRequired");
+			}
+		}
+		
+		[System.Xml.Serialization.XmlElementAttribute(Order=3)]
+		public short UCPTackRequired {
+			get {
+				return this.uCPTackRequiredField;
+			}
+			set {
+				this.uCPTackRequiredField = value;
+				this.RaisePropertyChanged("UCPTackRequired");
+			}
+		}
+		
+		[System.Xml.Serialization.XmlElementAttribute(Order=4)]
+		public short UCPTdisabled {
+			get {
+				return this.uCPTdisabledField;
+			}
+			set {
+				this.uCPTdisabledField = value;
+				this.RaisePropertyChanged("UCPTdisabled");
+			}
+		}
+		
+		[System.Xml.Serialization.XmlElementAttribute(Order=5)]
+		public short UCPTcovEnabled {
+			get {
+				return this.uCPTcovEnabledField;
+			}
+			set {
+				this.uCPTcovEnabledField = value;
+				this.RaisePropertyChanged("UCPTcovEnabled");
+			}
+		}
+		
+		public event System.ComponentModel.PropertyChangedEventHandler PropertyChanged;
+		
+		protected void RaisePropertyChanged(string propertyName) {
+			System.ComponentModel.PropertyChangedEventHandler propertyChanged = this.PropertyChanged;
+			if ((propertyChanged != null)) {
+				propertyChanged(this, new System.ComponentModel.PropertyChangedEventArgs(propertyName));
+			}
+		}
+	}
+	
+	[System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.0.30319.34230")]
+	[System.SerializableAttribute()]
+	[System.Diagnostics.DebuggerStepThroughAttribute()]
+	[System.ComponentModel.DesignerCategoryAttribute("code")]
+	[System.Xml.Serialization.XmlTypeAttribute(Namespace="http://wsdl.echelon.com/web_services_ns/ilon100/v4.0/message/")]
+	[System.Xml.Serialization.XmlIncludeAttribute(typeof(Item_Cfg))]
+	[System.Xml.Serialization.XmlIncludeAttribute(typeof(MBS_Device_Cfg))]
+	[System.Xml.Serialization.XmlIncludeAttribute(typeof(MBS_Channel_Cfg))]
+	[System.Xml.Serialization.XmlIncludeAttribute(typeof(MBS_Network_Cfg))]
+	[System.Xml.Serialization.XmlIncludeAttribute(typeof(MOD_Device_Cfg))]
+	[System.Xml.Serialization.XmlIncludeAttribute(typeof(MOD_Channel_Cfg))]
+	[System.Xml.Serialization.XmlIncludeAttribute(typeof(MOD_Network_Cfg))]
+	[System.Xml.Serialization.XmlIncludeAttribute(typeof(Virtual_Device_Cfg))]
+	[System.Xml.Serialization.XmlIncludeAttribute(typeof(Virtual_Channel_Cfg))]
+	[System.Xml.Serialization.XmlIncludeAttribute(typeof(Virtual_Network_Cfg))]
+	[System.Xml.Serialization.XmlIncludeAttribute(typeof(LON_Device_Cfg))]
+	[System.Xml.Serialization.XmlIncludeAttribute(typeof(LON_Device_Router_Cfg))]
+	[System.Xml.Serialization.XmlIncludeAttribute(typeof(LON_Device_RNI_Cfg))]
+	[System.Xml.Serialization.XmlIncludeAttribute(typeof(LON_Device_NetworkInterface_Cfg))]
+	[System.Xml.Serialization.XmlIncludeAttribute(typeof(LON_Channel_Cfg))]
+	[System.Xml.Serialization.XmlIncludeAttribute(typeof(LON_Network_Cfg))]
+	[System.Xml.Serialization.XmlIncludeAttribute(typeof(Dp_Ref))]
+	[System.Xml.Serialization.XmlIncludeAttribute(typeof(TemplateManager_Cfg))]
+	[System.Xml.Serialization.XmlIncludeAttribute(typeof(TemplateManager_FPT_Cfg))]
+	[System.Xml.Serialization.XmlIncludeAttribute(typeof(TemplateManager_ENUM_Cfg))]
+	[System.Xml.Serialization.XmlIncludeAttribute(typeof(TemplateManager_CPT_Cfg))]
+	[System.Xml.Serialization.XmlIncludeAttribute(typeof(TemplateManager_NVT_Cfg))]
+	[System.Xml.Serialization.XmlIncludeAttribute(typeof(TemplateManager_FILE_Cfg))]
+	[System.Xml.Serialization.XmlIncludeAttribute(typeof(TemplateManager_Surrogate_Cfg))]
+	[System.Xml.Serialization.XmlIncludeAttribute(typeof(FileSystem_Cfg))]
+	[System.Xml.Serialization.XmlIncludeAttribute(typeof(UFPTtypeTranslator_Rule_Cfg))]
+	[System.Xml.Serialization.XmlIncludeAttribute(typeof(Dp_Cfg_Base))]
+	[System.Xml.Serialization.XmlIncludeAttribute(typeof(MBS_Dp_Cfg))]
+	[System.Xml.Serialization.XmlIncludeAttribute(typeof(MOD_Dp_Cfg))]
+	[System.Xml.Serialization.XmlIncludeAttribute(typeof(Virtual_Dp_Cfg))]
+	[System.Xml.Serialization.XmlIncludeAttribute(typeof(LON_Cp_File_Cfg))]
+	[System.Xml.Serialization.XmlIncludeAttribute(typeof(LON_Dp_Cfg))]
+	[System.Xml.Serialization.XmlIncludeAttribute(typeof(LON_Cp_Dp_Cfg))]
+	[System.Xml.Serialization.XmlIncludeAttribute(typeof(Dp_Cfg))]
+	[System.Xml.Serialization.XmlIncludeAttribute(typeof(Fb_Cfg))]
+	[System.Xml.Serialization.XmlIncludeAttribute(typeof(MBS_Fb_Cfg))]
+	[System.Xml.Serialization.XmlIncludeAttribute(typeof(MOD_Fb_Cfg))]
+	[System.Xml.Serialization.XmlIncludeAttribute(typeof(Virtual_Fb_Cfg))]
+	[System.Xml.Serialization.XmlIncludeAttribute(typeof(LON_Fb_Cfg))]
+	[System.Xml.Serialization.XmlIncludeAttribute(typeof(UFPTtypeTranslator_Cfg))]
+	[System.Xml.Serialization.XmlIncludeAttribute(typeof(UFPTscheduler_Cfg))]
+	[System.Xml.Serialization.XmlIncludeAttribute(typeof(UFPTrealTimeClock_Cfg))]
+	[System.Xml.Serialization.XmlIncludeAttribute(typeof(UFPTpulseCounter_Cfg))]
+	[System.Xml.Serialization.XmlIncludeAttribute(typeof(UFPTnodeObject_Cfg))]
+	[System.Xml.Serialization.XmlIncludeAttribute(typeof(UFPTdigitalOutput_Cfg))]
+	[System.Xml.Serialization.XmlIncludeAttribute(typeof(UFPTdigitalInput_Cfg))]
+	[System.Xml.Serialization.XmlIncludeAttribute(typeof(UFPTdataLogger_Cfg))]
+	[System.Xml.Serialization.XmlIncludeAttribute(typeof(UFPTcalendar_Cfg))]
+	[System.Xml.Serialization.XmlIncludeAttribute(typeof(UFPTalarmNotifier_Cfg))]
+	[System.Xml.Serialization.XmlIncludeAttribute(typeof(UFPTalarmGenerator_Cfg))]
+	[System.Xml.Serialization.XmlIncludeAttribute(typeof(UFPTanalogFunctionBlock_Cfg))]
+	[System.Xml.Serialization.XmlIncludeAttribute(typeof(FPM_Cfg))]
+	[System.Xml.Serialization.XmlIncludeAttribute(typeof(Device_Cfg))]
+	[System.Xml.Serialization.XmlIncludeAttribute(typeof(Channel_Cfg))]
+	[System.Xml.Serialization.XmlIncludeAttribute(typeof(Network_Cfg))]
+	[System.Xml.Serialization.XmlIncludeAttribute(typeof(LON_Network_ScanCommand_Invoke))]
+	[System.Xml.Serialization.XmlIncludeAttribute(typeof(Dp_ResetPrio_Invoke))]
+	[System.Xml.Serialization.XmlIncludeAttribute(typeof(LON_Device_ProxyData_InvokeResponse))]
+	[System.Xml.Serialization.XmlIncludeAttribute(typeof(LON_Device_PowerlineData_InvokeResponse))]
+	[System.Xml.Serialization.XmlIncludeAttribute(typeof(LON_Device_RepeatingData_InvokeResponse))]
+	[System.Xml.Serialization.XmlIncludeAttribute(typeof(LON_Device_StatusData_InvokeResponse))]
+	[System.Xml.Serialization.XmlIncludeAttribute(typeof(TemplateManager_Data_Invoke))]
+	[System.Xml.Serialization.XmlIncludeAttribute(typeof(TemplateManager_Data_InvokeResponse))]
+	[System.Xml.Serialization.XmlIncludeAttribute(typeof(FileSystem_Data))]
+	[System.Xml.Serialization.XmlIncludeAttribute(typeof(UFPTscheduler_ListSchedules_Invoke))]
+	[System.Xml.Serialization.XmlIncludeAttribute(typeof(UFPTscheduler_RealTimeClock_Request_Data))]
+	[System.Xml.Serialization.XmlIncludeAttribute(typeof(UFPTscheduler_Calendar_Request_Data))]
+	[System.Xml.Serialization.XmlIncludeAttribute(typeof(Dp_Data))]
+	[System.Xml.Serialization.XmlIncludeAttribute(typeof(UFPTscheduler_Data))]
+	[System.Xml.Serialization.XmlIncludeAttribute(typeof(UFPTdataLogger_Data))]
+	[System.Xml.Serialization.XmlIncludeAttribute(typeof(UFPTalarmNotifier_Data))]
+	[System.Xml.Serialization.XmlIncludeAttribute(typeof(Fb_Data))]
+	[System.Xml.Serialization.XmlIncludeAttribute(typeof(LON_Network_DeviceCommand_Invoke))]
+	[System.Xml.Serialization.XmlIncludeAttribute(typeof(UFPTscheduler_Meta_Data))]
+	[System.Xml.Serialization.XmlIncludeAttribute(typeof(UFPTrealTimeClock_Data))]
+	[System.Xml.Serialization.XmlIncludeAttribute(typeof(UFPTscheduler_RealTimeClock_Meta_Data))]
+	[System.Xml.Serialization.XmlIncludeAttribute(typeof(UFPTdataLogger_Meta_Data))]
+	[System.Xml.Serialization.XmlIncludeAttribute(typeof(UFPTdataLogger_ClearResponse))]
+	[System.Xml.Serialization.XmlIncludeAttribute(typeof(UFPTcalendar_Data))]
+	[System.Xml.Serialization.XmlIncludeAttribute(typeof(UFPTscheduler_Calendar_Meta_Data))]
+	[System.Xml.Serialization.XmlIncludeAttribute(typeof(UFPTalarmNotifier_Meta_Data))]
+	[System.Xml.Serialization.XmlIncludeAttribute(typeof(UFPTalarmNotifier_ClearResponse))]
+	[System.Xml.Serialization.XmlIncludeAttribute(typeof(Item_Service))]
+	[System.Xml.Serialization.XmlIncludeAttribute(typeof(Item_Data))]
+	[System.Xml.Serialization.XmlIncludeAttribute(typeof(LON_Device_Command_Invoke))]
+	[System.Xml.Serialization.XmlIncludeAttribute(typeof(LON_Network_Command_Invoke))]
+	[System.Xml.Serialization.XmlIncludeAttribute(typeof(UFPTscheduler_ListSchedules_InvokeResponse))]
+	[System.Xml.Serialization.XmlIncludeAttribute(typeof(E_Dummy))]
+	[System.Xml.Serialization.XmlIncludeAttribute(typeof(E_Variant))]
+	public class Item : object, System.ComponentModel.INotifyPropertyChanged {
+		
+		private E_Fault faultField;
+		
+		private string uCPTnameField;
+		
+		private string uCPTannotationField;
+		
+		private short uCPThiddenField;
+		
+		private bool uCPThiddenFieldSpecified;
+		
+		private string uCPTaliasNameField;
+		
+		private E_LonString uCPTitemStatusField;
+		
+		[System.Xml.Serialization.XmlElementAttribute(Order=0)]
+		public E_Fault fault {
+			get {
+				return this.faultField;
+			}
+			set {
+				this.faultField = value;
+				this.RaisePropertyChanged("fault");
+			}
+		}
+		
+		[System.Xml.Serialization.XmlElementAttribute(Order=1)]
+		public string UCPTname {
+			get {
+				return this.uCPTnameField;
+			}
+			set {
+				this.uCPTnameField = value;
+				this.RaisePropertyChanged("UCPTname");
+			}
+		}
+		
+		[System.Xml.Serialization.XmlElementAttribute(Order=2)]
+		public string UCPTannotation {
+			get {
+				return this.uCPTannotationField;
+			}
+			set {
+				this.uCPTannotationField = value;
+				this.RaisePropertyChanged("UCPTannotation");
+			}
+		}
+		
+		[System.Xml.Serialization.XmlElementAttribute(Order=3)]
+		public short UCPThidden {
+			get {
+				return this.uCPThiddenField;
+			}
+			set {
+				this.uCPThiddenField = value;
+				this.RaisePropertyChanged("UCPThidden");
+			}
+		}
+		
+		[System.Xml.Serialization.XmlIgnoreAttribute()]
+		public bool UCPThiddenSpecified {
+			get {
+				return this.uCPThiddenFieldSpecified;
+			}
+			set {
+				this.uCPThiddenFieldSpecified = value;
+				this.RaisePropertyChanged("UCPThiddenSpecified");
+			}
+		}
+		
+		[System.Xml.Serialization.XmlElementAttribute(Order=4)]
+		public string UCPTaliasName {
+			get {
+				return this.uCPTaliasNameField;
+			}
+			set {
+				this.uCPTaliasNameField = value;
+				this.RaisePropertyChanged("UCPTaliasName");
+			}
+		}
+		
+		[System.Xml.Serialization.XmlElementAttribute(Order=5)]
+		public E_LonString UCPTitemStatus {
+			get {
+				return this.uCPTitemStatusField;
+			}
+			set {
+				this.uCPTitemStatusField = value;
+				this.RaisePropertyChanged("UCPTitemStatus");
+			}
+		}
+		
+		public event System.ComponentModel.PropertyChangedEventHandler PropertyChanged;
+		
+		protected void RaisePropertyChanged(string propertyName) {
+			System.ComponentModel.PropertyChangedEventHandler propertyChanged = this.PropertyChanged;
+			if ((propertyChanged != null)) {
+				propertyChanged(this, new System.ComponentModel.PropertyChangedEventArgs(propertyName));
+			}
+		}
+	}
+}
