@@ -25,8 +25,8 @@ namespace CommissioningSoftware
             lbllat.Text = Languages.LumInsightResource.Latitude;
             lbllng.Text = Languages.LumInsightResource.Longitude;
             toolTipGeneral.SetToolTip(btngeolocation, Languages.LumInsightResource.SegmentController_ToolTip);
-            toolTipGeneral.SetToolTip(btnPrevious, Languages.LumInsightResource.Next);
-            toolTipGeneral.SetToolTip(btnNext, Languages.LumInsightResource.Previous);
+            toolTipGeneral.SetToolTip(btnPrevious, Languages.LumInsightResource.Previous);
+            toolTipGeneral.SetToolTip(btnNext, Languages.LumInsightResource.Next);
             btnSave.Text = Languages.LumInsightResource.Save;
             toolTipGeneral.SetToolTip(btnSave, Languages.LumInsightResource.Save);
             // Cellular Modem Tab

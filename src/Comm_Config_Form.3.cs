@@ -358,6 +358,8 @@ namespace CommissioningSoftware
 
 		private void cbModem_SelectedIndexChanged(object sender, EventArgs e)
 		{
+			// ModemName is what the controller upload matches on, so it follows the chosen modem.
+			ProvisioningToolMDI.dsFile.GPRSConfigobj.ModemName = this.cbModem.GetItemText(this.cbModem.SelectedItem);
 			// Any entry after the first shows the PIN panel and enables both GPRS options. The
 			// first entry, or no selection (-1), hides and disables them.
 			if (this.cbModem.SelectedIndex > 0)

@@ -4,6 +4,7 @@ using System.Linq;
 using System.Windows.Forms;
 using System.Text.RegularExpressions;
 using CommissioningSoftware.CLS;
+using Group = CommissioningSoftware.CLS.Group;
 using CommissioningSoftware.Languages;
 
 namespace CommissioningSoftware

@@ -650,6 +650,9 @@ namespace CommissioningSoftware
                     // An empty file or a literal null deserializes to null. That is reported as a
                     // corrupt file, the same as a parse error.
                     if (dsfile == null) throw new Exception();
+                    // The welcome page closes the open screen while dsFile is still the old
+                    // project, so that screen's closing flush can't write into the opened one.
+                    OpenFormReturn ofr = OpenForm(typeof(Welcom_frm));
                     // dsFile is replaced only after the new file has parsed, so a failed open
                     // keeps the current project.
                     dsFile = null;
@@ -657,10 +660,7 @@ namespace CommissioningSoftware
                     // The stored path is replaced by the place the file was opened from, so a
                     // later Save writes back there.
                     dsFile.ProjectPropObj.FilePath = opendlg.FileName;
-                    // Opening the welcome page first closes any properties screen. The next call
-                    // then creates a fresh one that reads the new dsFile, instead of returning the
-                    // old instance.
-                    OpenFormReturn ofr = OpenForm(typeof(Welcom_frm));
+                    // The properties screen is a fresh one that reads the new dsFile.
                     ofr = OpenForm(typeof(Project_Prop_Frm));
                     (( Project_Prop_Frm)(ofr.frm)).SetErrorLabel = "";
                 }

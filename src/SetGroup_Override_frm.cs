@@ -6,6 +6,7 @@ using System.ComponentModel;
 using System.Windows.Forms;
 using System.Text.RegularExpressions;
 using CommissioningSoftware.CLS;
+using Group = CommissioningSoftware.CLS.Group;
 namespace CommissioningSoftware
 {
 	public partial class SetGroup_Override_frm : Form

@@ -25,7 +25,7 @@ namespace CommissioningSoftware.Communication
             {
                 objiLonSystem = new iLon_SystemSoapCalls(HostName, UserName, Password, SendTimeOut);
                 objiLonSystem.BindClientToSmartServer();
-                iLON100portType iLonSystemPort = objiLonSystem._iLONSystem;
+                iLON100portTypeClient iLonSystemPort = objiLonSystem._iLONSystem;
                 messageProperties_system messageProp = new messageProperties_system();
                 // The Get below is limited to the Host, GlobalPPP and TimeService ids listed here,
                 // so the returned config holds only those sections, and only those are written
@@ -219,7 +219,7 @@ namespace CommissioningSoftware.Communication
             {
                 objiLonSystem = new iLon_SystemSoapCalls(HostName, UserName, Password, SendTimeOut);
                 objiLonSystem.BindClientToSmartServer();
-                iLON100portType iLonSystemPort = objiLonSystem._iLONSystem;
+                iLON100portTypeClient iLonSystemPort = objiLonSystem._iLONSystem;
                 messageProperties_system messageProp = new messageProperties_system();
                 CM_Info SmartDevice = iLonSystemPort.ConnectionManager_List(ref messageProp);
                 CM_Id firstaddrress = new CM_Id();
@@ -288,7 +288,7 @@ namespace CommissioningSoftware.Communication
             {
                 objiLonSystem = new iLon_SystemSoapCalls(HostName, UserName, Password, SendTimeOut);
                 objiLonSystem.BindClientToSmartServer();
-                iLON100portType iLonSystemPort = objiLonSystem._iLONSystem;
+                iLON100portTypeClient iLonSystemPort = objiLonSystem._iLONSystem;
                 messageProperties_system messageProp = new messageProperties_system();
                 CM_ConfigHost[] InsertHost = new CM_ConfigHost[1];
                 InsertHost[0] = new CM_ConfigHost();
@@ -347,7 +347,7 @@ namespace CommissioningSoftware.Communication
             {
                 objiLonSystem = new iLon_SystemSoapCalls(HostName, UserName, Password, SendTimeOut);
                 objiLonSystem.BindClientToSmartServer();
-                iLON100portType iLonSystemPort = objiLonSystem._iLONSystem;
+                iLON100portTypeClient iLonSystemPort = objiLonSystem._iLONSystem;
                 messageProperties_system messageProp = new messageProperties_system();
                 CM_ConfigServicesWebService ObjWebService = new CM_ConfigServicesWebService();
                 // SetDataCollect only calls this after the service is Found, so the existing entry
@@ -427,7 +427,7 @@ namespace CommissioningSoftware.Communication
             {
                 objiLonSystem = new iLon_SystemSoapCalls(HostName, UserName, Password, SendTimeOut);
                 objiLonSystem.BindClientToSmartServer();
-                iLON100portType iLonSystemPort = objiLonSystem._iLONSystem;
+                iLON100portTypeClient iLonSystemPort = objiLonSystem._iLONSystem;
                 messageProperties_system messageProp = new messageProperties_system();
                 StringBuilder sb = new StringBuilder();
                 sb.Append("<iLONSystemService><TIME>");

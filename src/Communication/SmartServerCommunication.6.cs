@@ -550,6 +550,61 @@ namespace CommissioningSoftware.Communication
         }
 
         /// <summary>
+        /// Switches the contactor through the group controller's nviSw2Cmd_&lt;G&gt; input, whose
+        /// result ReadDpDataLiveForContactorDirectControl reads back from nvoControlSw2. Codes:
+        /// ON = 0, DIMMING 10% to 90% = 1 to 9, OFF = 10. For example, G1_Controller and code 5
+        /// write "SW_SET_LEVEL 50.0 1" to Net/LON/OLS_Controller/G1_Controller/nviSw2Cmd_G1.
+        /// </summary>
+        public void TestDeviceContactorDirectControl(Nodes nodeinfo, int Dimmer)
+        {
+            iLON_SoapCalls iLon_SClass = null;
+            try
+            {
+                iLon_SClass = new iLON_SoapCalls(HostName, UserName, Password, SendTimeOut);
+                iLon_SClass.BindClientToSmartServer();
+
+                iLON100portTypeClient clientProxy = iLon_SClass._iLON;
+                messageProperties msgProps = new messageProperties();
+                Item_DataColl itmColl = new Item_DataColl();
+                itmColl.Item = new Dp_Data[1];
+                Dp_Data dpdata = new Dp_Data();
+                itmColl.Item[0] = dpdata;
+                dpdata.UCPTname = "Net/LON/OLS_Controller/" + nodeinfo.GrpupSS.Trim() + "/nviSw2Cmd_" + nodeinfo.GrpupSS.Trim().Split('_')[0];
+                int level = Dimmer == 0 ? 100 : Dimmer == 10 ? 0 : Dimmer * 10;
+                dpdata.UCPTvalue = new E_LonString[1];
+                dpdata.UCPTvalue[0] = new E_LonString();
+                dpdata.UCPTvalue[0].LonFormat = "#0000000000000000[0].SNVT_switch_2";
+                dpdata.UCPTvalue[0].Value = "SW_SET_LEVEL " + level + ".0 " + (level > 0 ? 1 : 0);
+                dpdata.UCPTpriority = 255;
+                dpdata.UCPTprioritySpecified = true;
+                clientProxy.Write(ref msgProps, itmColl);
+            }
+            catch (System.ServiceModel.EndpointNotFoundException exEP)//Invalid URL peripheral
+            {
+                throw exEP;
+            }
+            catch (System.ServiceModel.ProtocolException exP)//Invalid username/password
+            {
+                throw exP;
+            }
+            catch (System.TimeoutException exT)
+            {
+                throw exT;
+            }
+            catch (System.Exception ex)
+            {
+                throw ex;
+            }
+            finally
+            {
+                if (iLon_SClass != null)
+                {
+                    iLon_SClass.CloseBindingToSmartServer();
+                }
+            }
+        }
+
+        /// <summary>
         /// Reads one device's configuration and turns it into a status code: 0 fully commissioned,
         /// 1 not found or deleted, 2 other fault, 3 commissioning incomplete, 4 commissioned but
         /// stopped or offline, 5 incomplete and also stopped or offline.

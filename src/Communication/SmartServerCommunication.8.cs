@@ -324,11 +324,93 @@ namespace CommissioningSoftware.Communication
         }
 
         /// <summary>
+        /// Recommissions a device: sends its configuration, as read by GetDeviceInfo, back with
+        /// the same five STATUS_REQUEST commands AddDeviceEchelonRF3514 sends. Without one, a new
+        /// configuration is built from the node's name and Neuron ID. The name follows the path
+        /// rule of GetDeviceInfo. Returns false when the controller reports a fault.
+        /// </summary>
+        public bool Commission(Nodes nodeinfo, LON_Device_Cfg edd)
+        {
+            iLON_SoapCalls obj_iLON_SoapCalls = null;
+            try
+            {
+                //Variable Declaration
+                obj_iLON_SoapCalls = new iLON_SoapCalls(HostName, UserName, Password, SendTimeOut);
+                obj_iLON_SoapCalls.BindClientToSmartServer();
+                iLON100portTypeClient obj_iLON = obj_iLON_SoapCalls._iLON;
+                iLON_SmartServer.messageProperties msgProperties = new iLON_SmartServer.messageProperties();
+                LON_Device_Cfg lon_dev_cfg = edd ?? new LON_Device_Cfg();
+
+                Item_CfgColl nodes_ = new Item_CfgColl();
+                nodes_.Item = new CommissioningSoftware.iLON_SmartServer.Item_Cfg[1];
+                nodes_.Item[0] = lon_dev_cfg;
+
+                switch ((enumNodeTypes)nodeinfo.TypeId)
+                {
+                    case enumNodeTypes.EchelonCPD3000:
+                    case enumNodeTypes.SLSPLS05M1:
+                    case enumNodeTypes.TOSSensor:
+                    case enumNodeTypes.SLBridge:
+                        lon_dev_cfg.UCPTname = "Net/LON/" + nodeinfo.Name.Trim();
+                        break;
+                    case enumNodeTypes.EchelonCPD4000_RF:
+                        lon_dev_cfg.UCPTname = "Net/RF/" + nodeinfo.Name.Trim();
+                        break;
+                }
+                lon_dev_cfg.UCPTuniqueId = iLON_SoapCalls.HexStringToArray(nodeinfo.NeuronId.ToString().Trim());
+                lon_dev_cfg.UCPTapplicationStatus = new E_LonString();
+                lon_dev_cfg.UCPTapplicationStatus.Value = "APP_RUNNING";
+                lon_dev_cfg.UCPTcommissionStatus = new E_LonString();
+                lon_dev_cfg.UCPTcommissionStatus.Value = "COMMISSIONED";
+                LON_Device_eCommand[] commands = { LON_Device_eCommand.GetTemplate, LON_Device_eCommand.FetchProgId, LON_Device_eCommand.ChangeCommissionStatus, LON_Device_eCommand.ChangeApplicationStatus, LON_Device_eCommand.UpdateCpDefaults };
+                lon_dev_cfg.Command = new LON_Device_CfgCommand[commands.Length];
+                for (int i = 0; i < commands.Length; i++)
+                {
+                    lon_dev_cfg.Command[i] = new LON_Device_CfgCommand();
+                    lon_dev_cfg.Command[i].UCPTcommand = commands[i];
+                    lon_dev_cfg.Command[i].UCPTstatus = new E_LonString();
+                    lon_dev_cfg.Command[i].UCPTstatus.LonFormat = "UCPTstatus";
+                    lon_dev_cfg.Command[i].UCPTstatus.Value = "STATUS_REQUEST";
+                }
+
+                Item_Coll node = obj_iLON.Set(ref msgProperties, nodes_);
+                return node.UCPTfaultCount == 0;
+            }
+            catch (System.ServiceModel.EndpointNotFoundException ex)
+            {
+
+                throw ex;
+            }
+            catch (System.ServiceModel.ProtocolException ex)
+            {
+
+                throw ex;
+            }
+            catch (System.TimeoutException ex)
+            {
+
+                throw ex;
+            }
+            catch (Exception ex)
+            {
+
+                throw ex;
+            }
+            finally
+            {
+                if (obj_iLON_SoapCalls != null)
+                {
+                    obj_iLON_SoapCalls.CloseBindingToSmartServer();
+                }
+            }
+        }
+
+        /// <summary>
         /// Writes a test dim level to the lamp controller's nviLampValue. This method has no
         /// TimeoutException case, so a timeout reaches the general Exception catch, which rethrows
-        /// it.
+        /// it. The wired types pass their "Net/LON/" network.
         /// </summary>
-        public void TestDeviceEchelonRF3514(Nodes nodeinfo, int Dimmer)
+        public void TestDeviceEchelonRF3514(Nodes nodeinfo, int Dimmer, string network = "Net/RF/")
         {
             iLON_SoapCalls obj_iLON_SoapCalls = null;
             try
@@ -344,24 +426,24 @@ namespace CommissioningSoftware.Communication
                 nodes_.Item = new CommissioningSoftware.iLON_SmartServer.Dp_Data[1];
                 nodes_.Item[0] = dpData;
 
-                dpData.UCPTname = "Net/RF/" + nodeinfo.Name.ToString().Trim() + "/LuminairCntrl/nviLampValue";
+                dpData.UCPTname = network + nodeinfo.Name.ToString().Trim() + "/LuminairCntrl/nviLampValue";
                 dpData.UCPTvalue = new E_LonString[2];
                 dpData.UCPTvalue[0] = new E_LonString();
                 dpData.UCPTvalue[0].LonFormat = "#0000000000000000[0].SNVT_switch_2";
-                // Builds the SNVT_switch value as "SW_SET_LEVEL <level>.0 0". For example, Dimmer
-                // 50 gives "SW_SET_LEVEL 50.0 0", and the 0 and 100 cases produce the same text
-                // the default case would give. The level is inserted unchecked, so values outside
-                // 0 to 100 are sent unchanged.
+                // Builds the SNVT_switch value as "SW_SET_LEVEL <level>.0 0" from the screen's
+                // Echelon code: 0 = ON (level 100), 1 = OFF (level 0), 2 to 10 = DIMMING 10% to
+                // 90%. For example, code 6 gives "SW_SET_LEVEL 50.0 0". The code is not checked,
+                // so a code above 10 gives a level above 90.
                 switch (Dimmer)
                 {
                     case 0:
-                        dpData.UCPTvalue[0].Value = "SW_SET_LEVEL 0.0 0";
-                        break;
-                    case 100:
                         dpData.UCPTvalue[0].Value = "SW_SET_LEVEL 100.0 0";
                         break;
+                    case 1:
+                        dpData.UCPTvalue[0].Value = "SW_SET_LEVEL 0.0 0";
+                        break;
                     default:
-                        dpData.UCPTvalue[0].Value = "SW_SET_LEVEL " + Dimmer + ".0 0";
+                        dpData.UCPTvalue[0].Value = "SW_SET_LEVEL " + (Dimmer - 1) * 10 + ".0 0";
                         break;
                 }
                 dpData.UCPTvalue[1] = new E_LonString();
@@ -401,10 +483,28 @@ namespace CommissioningSoftware.Communication
 
 
         /// <summary>
+        /// Writes the test level to a wired Echelon lamp controller under Net/LON/, with the
+        /// Echelon codes of TestDeviceEchelonRF3514.
+        /// </summary>
+        public void TestDeviceEchelonCPD3000(Nodes nodeinfo, int Dimmer)
+        {
+            TestDeviceEchelonRF3514(nodeinfo, Dimmer, "Net/LON/");
+        }
+
+        /// <summary>
+        /// Writes the test level to an SLSPLS05M1 under Net/LON/. Its codes (ON = 0, DIMMING 10%
+        /// to 90% = 1 to 9, OFF = 10) are turned into the Echelon codes first.
+        /// </summary>
+        public void TestDeviceSLSPLS05M1(Nodes nodeinfo, int Dimmer)
+        {
+            TestDeviceEchelonRF3514(nodeinfo, Dimmer == 0 ? 0 : Dimmer == 10 ? 1 : Dimmer + 1, "Net/LON/");
+        }
+
+        /// <summary>
         /// function provides the adapter status
         /// </summary>
         /// <param name="nodenfo">Node Info</param>
-        public CheckDeviceStatus ReadDpDataLiveForSingleDeviceEchelonRF3514(Nodes nodenfo)
+        public CheckDeviceStatus ReadDpDataLiveForSingleDeviceEchelonRF3514(Nodes nodenfo, string network = "Net/RF/")
         {
             // Reads the lamp controller's dim level and status flags in one Read call and turns
             // them into a CheckDeviceStatus. A device that reports no failure flags returns with
@@ -426,14 +526,14 @@ namespace CommissioningSoftware.Communication
 
 
                 nodes_.Item[0] = dpData1;
-                dpData1.UCPTname = "Net/RF/" + nodenfo.Name.Trim() + "/LuminairCntrl/nvoControlData";
+                dpData1.UCPTname = network + nodenfo.Name.Trim() + "/LuminairCntrl/nvoControlData";
                 // A maxAge of 0 asks the gateway for a fresh value from the device instead of a
                 // cached one.
                 dpData1.UCPTmaxAge = 0;
                 dpData1.UCPTmaxAgeSpecified = true;
 
                 nodes_.Item[1] = dpData2;
-                dpData2.UCPTname = "Net/RF/" + nodenfo.Name.Trim() + "/LuminairCntrl/nvoLcStatus";
+                dpData2.UCPTname = network + nodenfo.Name.Trim() + "/LuminairCntrl/nvoLcStatus";
                 dpData2.UCPTmaxAge = 0;
                 dpData2.UCPTmaxAgeSpecified = true;
 
@@ -567,6 +667,22 @@ namespace CommissioningSoftware.Communication
                 }
             }
 
+        }
+
+        /// <summary>
+        /// Live status of a wired Echelon lamp controller, read as for the RF3514 under Net/LON/.
+        /// </summary>
+        public CheckDeviceStatus ReadDpDataLiveForSingleDeviceEchelonCPD3000(Nodes nodenfo)
+        {
+            return ReadDpDataLiveForSingleDeviceEchelonRF3514(nodenfo, "Net/LON/");
+        }
+
+        /// <summary>
+        /// Live status of an SLSPLS05M1, read as for the RF3514 under Net/LON/.
+        /// </summary>
+        public CheckDeviceStatus ReadDpDataLiveForSingleDeviceSLSPLS05M1(Nodes nodenfo)
+        {
+            return ReadDpDataLiveForSingleDeviceEchelonRF3514(nodenfo, "Net/LON/");
         }
 
 
