@@ -850,7 +850,7 @@ namespace CommissioningSoftware
                 MessageBox.Show(LumInsightResource.PendingDevice_Map_Frm, LumInsightResource.Application_Name, MessageBoxButtons.OK, MessageBoxIcon.Information);
                 return;
             }
-            BulkDeviceDlg_frm dlg = new BulkDeviceDlg_frm(locnodelst);
+            BulkDeviceDlg_frm dlg = new BulkDeviceDlg_frm(locnodelst.Concat(_locnodelstMap).ToList());
             DialogResult res = dlg.ShowDialog();
             switch (res)
             {

@@ -211,7 +211,7 @@ namespace CommissioningSoftware
                     // Every device that is not a contactor counts toward one shared limit, and
                     // contactors have a separate limit. With a limit of 3 and 3 such devices
                     // already in the list, the count is 3 >= 3, so the device is rejected.
-                    alreadyExistingNo = _locnodelst.Where(n => n.TypeId != (int)enumNodeTypes.ContactorDirect).Count();
+                    alreadyExistingNo = _locnodelst.Concat(MapNodeLst).Where(n => n.TypeId != (int)enumNodeTypes.ContactorDirect).Count();
                     if (alreadyExistingNo >= ProvisioningToolMDI.Limit_ObjectWithNeuronId)
                     {
                         MessageBox.Show(LumInsightResource.DeviceList_DeviceLimit + " [" + ProvisioningToolMDI.Limit_ObjectWithNeuronId + "].", LumInsightResource.Application_Name, MessageBoxButtons.OK, MessageBoxIcon.Error);
@@ -219,7 +219,7 @@ namespace CommissioningSoftware
                     }
                     break;
                 case enumNodeTypes.ContactorDirect:
-                    alreadyExistingNo = _locnodelst.Where(n => n.TypeId == (int)enumNodeTypes.ContactorDirect).Count();
+                    alreadyExistingNo = _locnodelst.Concat(MapNodeLst).Where(n => n.TypeId == (int)enumNodeTypes.ContactorDirect).Count();
                     if (alreadyExistingNo >= ProvisioningToolMDI.Limit_CDCObject)
                     {
                         MessageBox.Show(LumInsightResource.DeviceList_CDC_DeviceLimit + " [" + ProvisioningToolMDI.Limit_CDCObject + "].", LumInsightResource.Application_Name, MessageBoxButtons.OK, MessageBoxIcon.Error);

@@ -63,9 +63,13 @@ namespace CommissioningSoftware
             toolTipGeneral.SetToolTip(this.btnNext, LumInsightResource.Next);
         }
 
+        /// <summary>
+        /// The file path is set by Save and Open, not edited here, so it does not mark a change.
+        /// </summary>
         public void ProjectProp_PropertyChanged(object sender, PropertyChangedEventArgs e)
         {
-            ProvisioningToolMDI.UpdateChk.IsUpdated = true;
+            if (e.PropertyName != "FilePath")
+                ProvisioningToolMDI.UpdateChk.IsUpdated = true;
         }
 
         private void btnSave_Click(object sender, EventArgs e)

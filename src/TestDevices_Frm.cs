@@ -926,7 +926,7 @@ namespace CommissioningSoftware
                                 case 3:
                                     // A non-empty failure reason is appended in brackets together
                                     // with the Error text; an empty or null reason adds nothing.
-                                    appstr = string.IsNullOrEmpty(cds.FailureReason) ? "" : "[ " + cds.FailureReason + ZenneLixResource.Error + " ]";
+                                    appstr = string.IsNullOrEmpty(cds.FailureReason) ? "" : "[ " + cds.FailureReason + " " + ZenneLixResource.Error + " ]";
                                     grddevices.Invoke((MethodInvoker)delegate
                                     {
                                         grdstatus.Value = ZenneLixResource.UNCONFIGURED + appstr;

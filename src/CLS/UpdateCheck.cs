@@ -24,12 +24,16 @@ namespace CommissioningSoftware.CLS
                {
                    _isupdated = value;
                    RaisePropertyChanged("IsUpdated");
+                   if (IsUpdatedChanged != null)
+                       IsUpdatedChanged(this, EventArgs.Empty);
                }
            }
        }
        #region INotifyPropertyChanged Members
 
        public event PropertyChangedEventHandler PropertyChanged;
+       // Mono's bindings listen for <Property>Changed rather than PropertyChanged.
+       public event EventHandler IsUpdatedChanged;
 
        private void RaisePropertyChanged(String prop)
        {

@@ -11,8 +11,8 @@ namespace GMap.NET
             Lng = lng;
         }
 
-        public double Lat { get; set; }
-        public double Lng { get; set; }
+        public double Lat { get; }
+        public double Lng { get; }
     }
 
     public struct Placemark

@@ -6,6 +6,7 @@ using System;
 using System.Collections.Generic;
 using System.Drawing;
 using System.Windows.Forms;
+using GMap.NET.MapProviders;
 
 namespace GMap.NET.WindowsForms
 {
@@ -58,12 +59,13 @@ namespace GMap.NET.WindowsForms
         {
         }
 
+        /// <summary>
+        /// The id names the overlay; nothing here reads it.
+        /// </summary>
         public GMapOverlay(string id)
         {
-            Id = id;
         }
 
-        public string Id { get; private set; }
         public List<GMapMarker> Markers { get; } = new List<GMapMarker>();
     }
 
@@ -85,7 +87,7 @@ namespace GMap.NET.WindowsForms
         public event MarkerLeave OnMarkerLeave;
 
         public GMapManager Manager { get; } = new GMapManager();
-        public GMap.NET.MapProviders.GMapProvider MapProvider { get; set; }
+        public GMapProvider MapProvider { get; set; }
         public List<GMapOverlay> Overlays { get; } = new List<GMapOverlay>();
         public float Bearing { get; set; }
         public bool CanDragMap { get; set; }

@@ -1,5 +1,6 @@
 using System;
 using System.Collections.Generic;
+using System.ComponentModel;
 using System.Reflection;
 using System.ServiceModel;
 using System.Windows.Forms;
@@ -35,6 +36,21 @@ namespace CommissioningSoftware.Tests
             return new Nodes { Name = name, TypeId = (int)type, NeuronId = "04A1B2C3D4E5", GrpupSS = "G1_Controller" };
         }
 
+        static T Field<T>(TestDevices_Frm frm, string name)
+        {
+            return (T)typeof(TestDevices_Frm).GetField(name, BindingFlags.NonPublic | BindingFlags.Instance).GetValue(frm);
+        }
+
+        static DataGridViewRow Row(TestDevices_Frm frm, int row)
+        {
+            return Field<DataGridView>(frm, "grddevices").Rows[row];
+        }
+
+        static void Call(TestDevices_Frm frm, string method, params object[] args)
+        {
+            typeof(TestDevices_Frm).GetMethod(method, BindingFlags.NonPublic | BindingFlags.Instance).Invoke(frm, args);
+        }
+
         [Fact]
         public void NetworkSetStandAlone_IsReadBackByCheckForNet()
         {
@@ -46,16 +62,6 @@ namespace CommissioningSoftware.Tests
             Assert.Equal(1, net.DomainIndex);
             Assert.Equal(3, net.DomainLength);
             Assert.Equal(key, net.DomainKey);
-        }
-
-        static DataGridViewRow Row(TestDevices_Frm frm, int row)
-        {
-            return ((DataGridView)typeof(TestDevices_Frm).GetField("grddevices", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(frm)).Rows[row];
-        }
-
-        static void Call(TestDevices_Frm frm, string method, params object[] args)
-        {
-            typeof(TestDevices_Frm).GetMethod(method, BindingFlags.NonPublic | BindingFlags.Instance).Invoke(frm, args);
         }
 
         [Fact]
@@ -71,7 +77,9 @@ namespace CommissioningSoftware.Tests
                 for (int i = 0; i < 2; i++)
                     Row(frm, i).Cells["chb"].Value = true;
 
-                // The worker's steps for RECOMMISSION, DIMMING 50% and Troubleshoot, run in turn.
+                // The worker's steps for RECOMMISSION, DIMMING 50% and Troubleshoot, run in turn
+                // (the worker reports progress as the Apply button sets it up).
+                Field<BackgroundWorker>(frm, "bgCommissionWorker").WorkerReportsProgress = true;
                 Call(frm, "Recommission", 2, "RECOMMISSION");
                 Assert.Equal(ZenneLixResource.RECOMMISSIONED, Row(frm, 0).Cells["grdstatus"].Value);
                 Call(frm, "SetDimming", 2, "DIMMING 50%");

@@ -12,12 +12,22 @@ using Xunit;
 public class DeviceListTests
 {
     const BindingFlags Any = BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance;
-    static T Get<T>(object o, string field) { return (T)o.GetType().GetField(field, Any).GetValue(o); }
-    static void Call(object o, string method, params object[] args) { o.GetType().GetMethod(method, Any).Invoke(o, args.Length > 0 ? args : new object[] { null, EventArgs.Empty }); }
+    // The class of o, or its base, that declares the (private) member.
+    static Type Declaring(object o, Func<Type, bool> has)
+    {
+        Type t = o.GetType();
+        while (!has(t)) t = t.BaseType;
+        return t;
+    }
+    static T Get<T>(object o, string field) { return (T)Declaring(o, t => t.GetField(field, Any) != null).GetField(field, Any).GetValue(o); }
+    static void Call(object o, string method, params object[] args)
+    {
+        Declaring(o, t => t.GetMethod(method, Any) != null).GetMethod(method, Any).Invoke(o, args.Length > 0 ? args : new object[] { null, EventArgs.Empty });
+    }
 
     /// <summary>
     /// Answers the modal windows opened while it lives: message boxes are closed with Yes/OK and
-    /// their texts kept; each other dialog on top gets the next step.
+    /// their texts kept; each other dialog on top gets the next step, or Cancel when none is left.
     /// </summary>
     class Robot : IDisposable
     {
@@ -47,7 +57,16 @@ public class DeviceListTests
                 // is answered too.
                 Action<Form> step = steps.Dequeue();
                 busy.Add(top);
-                top.BeginInvoke((Action)(() => { step(top); busy.Remove(top); }));
+                top.BeginInvoke((Action)(() =>
+                {
+                    try { step(top); }
+                    catch (Exception ex) { Messages.Add(ex.ToString()); top.DialogResult = DialogResult.Cancel; }
+                    busy.Remove(top);
+                }));
+            }
+            else
+            {
+                top.DialogResult = DialogResult.Cancel;
             }
         }
         public void Dispose() { timer.Dispose(); }
@@ -94,6 +113,19 @@ public class DeviceListTests
         };
     }
 
+    // Fills BulkDeviceDlg_frm with the lighting controller type and presses OK.
+    static Action<Form> Bulk(int count)
+    {
+        return f =>
+        {
+            Get<TextBox>(f, "txtname").Text = "P";
+            Get<ComboBox>(f, "cbtemplate").SelectedIndex = 1;
+            Get<ComboBox>(f, "cbGroup").SelectedIndex = 1;
+            Get<NumericUpDown>(f, "numcount").Value = count;
+            Call(f, "btnsave_Click");
+        };
+    }
+
     [Fact]
     public void AddsByDialogDeletesAndSavesTheList()
     {
@@ -119,14 +151,7 @@ public class DeviceListTests
         Device_List_Frm frm = OpenScreen(ds);
         using (new Robot(
             map => Call(map, "bulkdrop_click"),
-            bulk =>
-            {
-                Get<TextBox>(bulk, "txtname").Text = "P";
-                Get<NumericUpDown>(bulk, "numcount").Value = 3;
-                Get<ComboBox>(bulk, "cbtemplate").SelectedIndex = 1;
-                Get<ComboBox>(bulk, "cbGroup").SelectedIndex = 1;
-                Call(bulk, "btnsave_Click");
-            },
+            Bulk(3),
             map => Call(map, "btnsave_Click")))
             Call(frm, "btnMapdevice_Click");
         string lat = null, lng = null;
@@ -153,13 +178,15 @@ public class DeviceListTests
     {
         Device_List_Frm frm = OpenScreen(NewProject());
         string path = Path.Combine(Path.GetTempPath(), "devices-" + Guid.NewGuid() + ".csv");
-        using (new Robot(f =>
+        Robot robot;
+        using (robot = new Robot(f =>
         {
             FileDialog dlg = Get<FileDialog>(f, "owner");
             Get<ComboBox>(dlg, "fileNameComboBox").Text = path;
             Call(dlg, "OnClickOpenSaveButton");
         }))
             Call(frm, "btnExport_Click");
+        Assert.True(robot.Messages.Count == 0, string.Join("\n", robot.Messages));
         Assert.Equal(new[] { "Site", "Name,Neuron ID,Control Group,Type,Scene,Latitude,Longitude",
             "Z_L1,00A1B2C3D4E5,Group 1,LC,S1,10,20", "L2,00A1B2C3D4E6,Group 1,LC,S1,0,0" }, File.ReadAllLines(path));
         File.Delete(path);
@@ -172,7 +199,7 @@ public class DeviceListTests
         Device_List_Frm frm = OpenScreen(ds);
         Robot robot;
         using (robot = new Robot(Fill("L3", "00A1B2C3D4E"), Fill("L3", "00A1B2C3D4EG"), Fill("Y_l1", "00A1B2C3D4F0"),
-            Fill("L3", "00a1b2c3d4e6"), f => Call(f, "btncancel_Click")))
+            Fill("L3", "00a1b2c3d4e6")))
             Call(frm, "btnNewdevice_Click");
         string invalid = LumInsightResource.NeuronID_InValid_Device_List_Frm + " \n";
         Assert.Equal(new[] { invalid, invalid,
@@ -188,42 +215,39 @@ public class DeviceListTests
         Design ds = NewProject();
         Device_List_Frm frm = OpenScreen(ds);
         short limit = ProvisioningToolMDI.Limit_ObjectWithNeuronId, cdc = ProvisioningToolMDI.Limit_CDCObject;
-        ProvisioningToolMDI.Limit_ObjectWithNeuronId = 2;
+        ProvisioningToolMDI.Limit_ObjectWithNeuronId = 3;
         ProvisioningToolMDI.Limit_CDCObject = 1;
-        Robot robot, cdcrobot, bulkrobot;
-        BulkDeviceDlg_frm bulk = new BulkDeviceDlg_frm(new List<Nodes> { new Nodes { TypeId = 1 } });
-        int refused;
+        Robot maprobot, robot, cdcrobot;
         try
         {
+            // On the map the devices already placed count too: after one more reaches the limit,
+            // both dialogs refuse the next.
+            using (maprobot = new Robot(map => Call(map, "bulkdrop_click"), Bulk(1),
+                map =>
+                {
+                    Call(map, "gMapControl1_MouseDoubleClick", null, new MouseEventArgs(MouseButtons.Left, 2, 40, 30, 0));
+                    Call(map, "devicedrop_click");
+                    Call(map, "bulkdrop_click");
+                },
+                Fill("L5", "00A1B2C3D4F5"), f => Call(f, "btncancel_Click"), Bulk(1), f => Call(f, "btncancel_Click"),
+                map => Call(map, "btnsave_Click")))
+                Call(frm, "btnMapdevice_Click");
             // Contactors count apart from the devices with a Neuron ID.
-            using (robot = new Robot(Fill("L3", "00A1B2C3D4F0"), Fill("C1", "", 2)))
+            using (robot = new Robot(Fill("L4", "00A1B2C3D4F0"), Fill("C1", "", 2)))
                 Call(frm, "btnNewdevice_Click");
-            using (cdcrobot = new Robot(Fill("C2", "", 2), f => Call(f, "btncancel_Click")))
+            using (cdcrobot = new Robot(Fill("C2", "", 2)))
                 Call(frm, "btnNewdevice_Click");
-            // The bulk dialog adds the requested count to the devices already there.
-            Get<TextBox>(bulk, "txtname").Text = "P";
-            Get<ComboBox>(bulk, "cbtemplate").SelectedIndex = 1;
-            Get<ComboBox>(bulk, "cbGroup").SelectedIndex = 1;
-            using (bulkrobot = new Robot())
-            {
-                Get<NumericUpDown>(bulk, "numcount").Value = 2;
-                Call(bulk, "btnsave_Click");
-                refused = bulk.DlgNodeObjbulk.Count;
-                Get<NumericUpDown>(bulk, "numcount").Value = 1;
-                Call(bulk, "btnsave_Click");
-            }
         }
         finally
         {
             ProvisioningToolMDI.Limit_ObjectWithNeuronId = limit;
             ProvisioningToolMDI.Limit_CDCObject = cdc;
         }
-        Assert.Equal(new[] { LumInsightResource.DeviceList_DeviceLimit + " [2]." }, robot.Messages);
+        string full = LumInsightResource.DeviceList_DeviceLimit + " [3].";
+        Assert.Equal(2, maprobot.Messages.Count(m => m == full));
+        Assert.Equal(new[] { full }, robot.Messages);
         Assert.Equal(new[] { LumInsightResource.DeviceList_CDC_DeviceLimit + " [1]." }, cdcrobot.Messages);
-        Assert.Equal(new[] { LumInsightResource.DeviceList_DeviceLimit + " [2]." }, bulkrobot.Messages);
-        Assert.Equal(0, refused);
-        Assert.Equal(new[] { "P-001" }, bulk.DlgNodeObjbulk.Select(n => n.Name));
         frm.SaveDevieList();
-        Assert.Equal(new[] { "L1", "L2", "C1" }, ds.NodeList.Select(n => n.Name));
+        Assert.Equal(new[] { "L1", "L2", "P-001", "C1" }, ds.NodeList.Select(n => n.Name));
     }
 }

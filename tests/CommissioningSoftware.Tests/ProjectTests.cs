@@ -50,7 +50,7 @@ public class ProjectTests
             Box(prop, "txtName").Text = "Site A";
             Box(prop, "txtAuthor").Text = "Ann";
             Assert.True(ProvisioningToolMDI.UpdateChk.IsUpdated);
-            ((Button)prop.Controls.Find("btnSave", true).Single()).PerformClick();
+            MainWindow.Call(prop, "btnSave_Click", null, EventArgs.Empty);
             Assert.False(ProvisioningToolMDI.UpdateChk.IsUpdated);
             Assert.Equal("Ann", Read(path).ProjectPropObj.Author);
             Assert.Equal(path, Box(prop, "txtFilePath").Text);
