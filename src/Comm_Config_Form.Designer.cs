@@ -438,16 +438,31 @@ namespace CommissioningSoftware
             this.GPRS.Controls.Add(this.lblPhoneNumber);
             this.GPRS.Controls.Add(this.txtPhoneNumber);
             this.GPRS.Controls.Add(this.pictureGPRSphonenumber);
-            this.GPRS.Controls.Add(this.chkgprs);
-            this.GPRS.Controls.Add(this.chkpersistancegprs);
-            this.GPRS.Controls.Add(this.panelpersistancegprs);
+            this.GPRS.Controls.Add(this.lblusername);
+            this.GPRS.Controls.Add(this.txtusename);
+            this.GPRS.Controls.Add(this.lblPassword);
+            this.GPRS.Controls.Add(this.txtpassword);
+            this.GPRS.Controls.Add(this.lblRePassword);
+            this.GPRS.Controls.Add(this.txtreenterpassword);
+            this.GPRS.Controls.Add(this.lblRemoteDNS);
+            this.GPRS.Controls.Add(this.chkRemoteDns);
+            this.GPRS.Controls.Add(this.pictureGPRSRemoteDNS);
+            this.GPRS.Controls.Add(this.txtRemoteDns1);
+            this.GPRS.Controls.Add(this.txtRemoteDns2);
+            this.GPRS.Controls.Add(this.txtRemoteDns3);
+            this.GPRS.Controls.Add(this.txtRemoteDns4);
+            this.GPRS.Controls.Add(this.lblDiscconect);
+            this.GPRS.Controls.Add(this.numdisconnectifidel);
+            this.GPRS.Controls.Add(this.pictureGPRSIdle);
+            this.GPRS.Controls.Add(this.lblPPPAuth);
+            this.GPRS.Controls.Add(this.cmbPPPAuthentication);
+            this.GPRS.Controls.Add(this.pictureGPRSPPP);
             this.GPRS.Controls.Add(this.chkdynaDNS);
             this.GPRS.Controls.Add(this.pictureGPRSDynamicDNSService);
             this.GPRS.Controls.Add(this.panleDNS);
-            this.GPRS.Controls.Add(this.lblGPRSCheck);
-            this.GPRS.Controls.Add(this.chkgprscheck);
-            this.GPRS.Controls.Add(this.pictureGPRScheckhost);
-            this.GPRS.Controls.Add(this.panelGPRSCheck);
+            this.GPRS.Controls.Add(this.chkgprs);
+            this.GPRS.Controls.Add(this.chkpersistancegprs);
+            this.GPRS.Controls.Add(this.panelpersistancegprs);
             this.GPRS.Font = new System.Drawing.Font("Microsoft Sans Serif", 9.75F);
             this.GPRS.Location = new System.Drawing.Point(4, 22);
             this.GPRS.Name = "GPRS";
@@ -1167,91 +1182,76 @@ namespace CommissioningSoftware
             // chkgprs
             // 
             this.chkgprs.AutoSize = true;
-            this.chkgprs.Location = new System.Drawing.Point(10, 150);
+            this.chkgprs.Location = new System.Drawing.Point(470, 160);
             this.chkgprs.Name = "chkgprs";
-            this.chkgprs.TabIndex = 13;
+            this.chkgprs.TabIndex = 35;
             this.chkgprs.UseVisualStyleBackColor = true;
             this.chkgprs.CheckedChanged += new System.EventHandler(this.chkgprs_CheckedChanged);
             // 
             // chkpersistancegprs
             // 
             this.chkpersistancegprs.AutoSize = true;
-            this.chkpersistancegprs.Location = new System.Drawing.Point(200, 150);
+            this.chkpersistancegprs.Location = new System.Drawing.Point(680, 160);
             this.chkpersistancegprs.Name = "chkpersistancegprs";
-            this.chkpersistancegprs.TabIndex = 14;
+            this.chkpersistancegprs.TabIndex = 36;
             this.chkpersistancegprs.UseVisualStyleBackColor = true;
             this.chkpersistancegprs.CheckedChanged += new System.EventHandler(this.chkpersistancegprs_CheckedChanged);
             // 
             // panelpersistancegprs
             // 
-            this.panelpersistancegprs.Controls.Add(this.lblusername);
-            this.panelpersistancegprs.Controls.Add(this.txtusename);
-            this.panelpersistancegprs.Controls.Add(this.lblPassword);
-            this.panelpersistancegprs.Controls.Add(this.txtpassword);
-            this.panelpersistancegprs.Controls.Add(this.lblRePassword);
-            this.panelpersistancegprs.Controls.Add(this.txtreenterpassword);
-            this.panelpersistancegprs.Controls.Add(this.lblRemoteDNS);
-            this.panelpersistancegprs.Controls.Add(this.chkRemoteDns);
-            this.panelpersistancegprs.Controls.Add(this.pictureGPRSRemoteDNS);
-            this.panelpersistancegprs.Controls.Add(this.txtRemoteDns1);
-            this.panelpersistancegprs.Controls.Add(this.txtRemoteDns2);
-            this.panelpersistancegprs.Controls.Add(this.txtRemoteDns3);
-            this.panelpersistancegprs.Controls.Add(this.txtRemoteDns4);
-            this.panelpersistancegprs.Controls.Add(this.lblDiscconect);
-            this.panelpersistancegprs.Controls.Add(this.numdisconnectifidel);
-            this.panelpersistancegprs.Controls.Add(this.pictureGPRSIdle);
-            this.panelpersistancegprs.Controls.Add(this.lblPPPAuth);
-            this.panelpersistancegprs.Controls.Add(this.cmbPPPAuthentication);
-            this.panelpersistancegprs.Controls.Add(this.pictureGPRSPPP);
-            this.panelpersistancegprs.Location = new System.Drawing.Point(0, 178);
+            this.panelpersistancegprs.Controls.Add(this.lblGPRSCheck);
+            this.panelpersistancegprs.Controls.Add(this.chkgprscheck);
+            this.panelpersistancegprs.Controls.Add(this.pictureGPRScheckhost);
+            this.panelpersistancegprs.Controls.Add(this.panelGPRSCheck);
+            this.panelpersistancegprs.Location = new System.Drawing.Point(460, 188);
             this.panelpersistancegprs.Name = "panelpersistancegprs";
-            this.panelpersistancegprs.Size = new System.Drawing.Size(460, 200);
-            this.panelpersistancegprs.TabIndex = 15;
+            this.panelpersistancegprs.Size = new System.Drawing.Size(470, 172);
+            this.panelpersistancegprs.TabIndex = 37;
             // 
             // lblusername
             // 
             this.lblusername.AutoSize = true;
-            this.lblusername.Location = new System.Drawing.Point(10, 6);
+            this.lblusername.Location = new System.Drawing.Point(10, 153);
             this.lblusername.Name = "lblusername";
-            this.lblusername.TabIndex = 0;
+            this.lblusername.TabIndex = 13;
             // 
             // txtusename
             // 
-            this.txtusename.Location = new System.Drawing.Point(200, 3);
+            this.txtusename.Location = new System.Drawing.Point(200, 150);
             this.txtusename.Name = "txtusename";
             this.txtusename.Size = new System.Drawing.Size(210, 22);
-            this.txtusename.TabIndex = 1;
+            this.txtusename.TabIndex = 14;
             this.txtusename.KeyPress += new System.Windows.Forms.KeyPressEventHandler(this.txtusename_KeyPress);
             // 
             // lblPassword
             // 
             this.lblPassword.AutoSize = true;
-            this.lblPassword.Location = new System.Drawing.Point(10, 34);
+            this.lblPassword.Location = new System.Drawing.Point(10, 181);
             this.lblPassword.Name = "lblPassword";
-            this.lblPassword.TabIndex = 2;
+            this.lblPassword.TabIndex = 15;
             // 
             // txtpassword
             // 
-            this.txtpassword.Location = new System.Drawing.Point(200, 31);
+            this.txtpassword.Location = new System.Drawing.Point(200, 178);
             this.txtpassword.Name = "txtpassword";
             this.txtpassword.Size = new System.Drawing.Size(210, 22);
-            this.txtpassword.TabIndex = 3;
+            this.txtpassword.TabIndex = 16;
             this.txtpassword.UseSystemPasswordChar = true;
             this.txtpassword.KeyPress += new System.Windows.Forms.KeyPressEventHandler(this.txtpassword_KeyPress);
             // 
             // lblRePassword
             // 
             this.lblRePassword.AutoSize = true;
-            this.lblRePassword.Location = new System.Drawing.Point(10, 62);
+            this.lblRePassword.Location = new System.Drawing.Point(10, 209);
             this.lblRePassword.Name = "lblRePassword";
-            this.lblRePassword.TabIndex = 4;
+            this.lblRePassword.TabIndex = 17;
             // 
             // txtreenterpassword
             // 
-            this.txtreenterpassword.Location = new System.Drawing.Point(200, 59);
+            this.txtreenterpassword.Location = new System.Drawing.Point(200, 206);
             this.txtreenterpassword.Name = "txtreenterpassword";
             this.txtreenterpassword.Size = new System.Drawing.Size(210, 22);
-            this.txtreenterpassword.TabIndex = 5;
+            this.txtreenterpassword.TabIndex = 18;
             this.txtreenterpassword.UseSystemPasswordChar = true;
             this.txtreenterpassword.KeyPress += new System.Windows.Forms.KeyPressEventHandler(this.txtreenterpassword_KeyPress);
             this.txtreenterpassword.Leave += new System.EventHandler(this.txtreenterpassword_Leave);
@@ -1259,70 +1259,70 @@ namespace CommissioningSoftware
             // lblRemoteDNS
             // 
             this.lblRemoteDNS.AutoSize = true;
-            this.lblRemoteDNS.Location = new System.Drawing.Point(10, 90);
+            this.lblRemoteDNS.Location = new System.Drawing.Point(10, 237);
             this.lblRemoteDNS.Name = "lblRemoteDNS";
-            this.lblRemoteDNS.TabIndex = 6;
+            this.lblRemoteDNS.TabIndex = 19;
             // 
             // chkRemoteDns
             // 
             this.chkRemoteDns.AutoSize = true;
-            this.chkRemoteDns.Location = new System.Drawing.Point(200, 87);
+            this.chkRemoteDns.Location = new System.Drawing.Point(200, 234);
             this.chkRemoteDns.Name = "chkRemoteDns";
-            this.chkRemoteDns.TabIndex = 7;
+            this.chkRemoteDns.TabIndex = 20;
             this.chkRemoteDns.UseVisualStyleBackColor = true;
             this.chkRemoteDns.CheckedChanged += new System.EventHandler(this.chkRemoteDns_CheckedChanged);
             // 
             // pictureGPRSRemoteDNS
             // 
             this.pictureGPRSRemoteDNS.Image = global::CommissioningSoftware.Properties.Resources.QuestionMark;
-            this.pictureGPRSRemoteDNS.Location = new System.Drawing.Point(415, 90);
+            this.pictureGPRSRemoteDNS.Location = new System.Drawing.Point(415, 237);
             this.pictureGPRSRemoteDNS.Name = "pictureGPRSRemoteDNS";
             this.pictureGPRSRemoteDNS.Size = new System.Drawing.Size(16, 16);
-            this.pictureGPRSRemoteDNS.TabIndex = 8;
+            this.pictureGPRSRemoteDNS.TabIndex = 21;
             this.pictureGPRSRemoteDNS.TabStop = false;
             // 
             // txtRemoteDns1
             // 
-            this.txtRemoteDns1.Location = new System.Drawing.Point(200, 115);
+            this.txtRemoteDns1.Location = new System.Drawing.Point(200, 262);
             this.txtRemoteDns1.Name = "txtRemoteDns1";
             this.txtRemoteDns1.Size = new System.Drawing.Size(50, 22);
-            this.txtRemoteDns1.TabIndex = 9;
+            this.txtRemoteDns1.TabIndex = 22;
             this.txtRemoteDns1.Validating += new System.ComponentModel.CancelEventHandler(this.txtRemoteDns1_Validating);
             // 
             // txtRemoteDns2
             // 
-            this.txtRemoteDns2.Location = new System.Drawing.Point(260, 115);
+            this.txtRemoteDns2.Location = new System.Drawing.Point(260, 262);
             this.txtRemoteDns2.Name = "txtRemoteDns2";
             this.txtRemoteDns2.Size = new System.Drawing.Size(50, 22);
-            this.txtRemoteDns2.TabIndex = 10;
+            this.txtRemoteDns2.TabIndex = 23;
             this.txtRemoteDns2.Validating += new System.ComponentModel.CancelEventHandler(this.txtRemoteDns2_Validating);
             // 
             // txtRemoteDns3
             // 
-            this.txtRemoteDns3.Location = new System.Drawing.Point(320, 115);
+            this.txtRemoteDns3.Location = new System.Drawing.Point(320, 262);
             this.txtRemoteDns3.Name = "txtRemoteDns3";
             this.txtRemoteDns3.Size = new System.Drawing.Size(50, 22);
-            this.txtRemoteDns3.TabIndex = 11;
+            this.txtRemoteDns3.TabIndex = 24;
             this.txtRemoteDns3.Validating += new System.ComponentModel.CancelEventHandler(this.txtRemoteDns3_Validating);
             // 
             // txtRemoteDns4
             // 
-            this.txtRemoteDns4.Location = new System.Drawing.Point(380, 115);
+            this.txtRemoteDns4.Location = new System.Drawing.Point(380, 262);
             this.txtRemoteDns4.Name = "txtRemoteDns4";
             this.txtRemoteDns4.Size = new System.Drawing.Size(50, 22);
-            this.txtRemoteDns4.TabIndex = 12;
+            this.txtRemoteDns4.TabIndex = 25;
             this.txtRemoteDns4.Validating += new System.ComponentModel.CancelEventHandler(this.txtRemoteDns4_Validating);
             // 
             // lblDiscconect
             // 
             this.lblDiscconect.AutoSize = true;
-            this.lblDiscconect.Location = new System.Drawing.Point(10, 146);
+            this.lblDiscconect.Location = new System.Drawing.Point(10, 293);
             this.lblDiscconect.Name = "lblDiscconect";
-            this.lblDiscconect.TabIndex = 13;
+            this.lblDiscconect.TabIndex = 26;
             // 
             // numdisconnectifidel
             // 
-            this.numdisconnectifidel.Location = new System.Drawing.Point(200, 143);
+            this.numdisconnectifidel.Location = new System.Drawing.Point(200, 290);
             this.numdisconnectifidel.Maximum = new decimal(new int[] {
             65535,
             0,
@@ -1330,41 +1330,40 @@ namespace CommissioningSoftware
             0});
             this.numdisconnectifidel.Name = "numdisconnectifidel";
             this.numdisconnectifidel.Size = new System.Drawing.Size(80, 22);
-            this.numdisconnectifidel.TabIndex = 14;
-            this.numdisconnectifidel.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
+            this.numdisconnectifidel.TabIndex = 27;
             // 
             // pictureGPRSIdle
             // 
             this.pictureGPRSIdle.Image = global::CommissioningSoftware.Properties.Resources.QuestionMark;
-            this.pictureGPRSIdle.Location = new System.Drawing.Point(415, 146);
+            this.pictureGPRSIdle.Location = new System.Drawing.Point(415, 293);
             this.pictureGPRSIdle.Name = "pictureGPRSIdle";
             this.pictureGPRSIdle.Size = new System.Drawing.Size(16, 16);
-            this.pictureGPRSIdle.TabIndex = 15;
+            this.pictureGPRSIdle.TabIndex = 28;
             this.pictureGPRSIdle.TabStop = false;
             // 
             // lblPPPAuth
             // 
             this.lblPPPAuth.AutoSize = true;
-            this.lblPPPAuth.Location = new System.Drawing.Point(10, 174);
+            this.lblPPPAuth.Location = new System.Drawing.Point(10, 321);
             this.lblPPPAuth.Name = "lblPPPAuth";
-            this.lblPPPAuth.TabIndex = 16;
+            this.lblPPPAuth.TabIndex = 29;
             // 
             // cmbPPPAuthentication
             // 
             this.cmbPPPAuthentication.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
             this.cmbPPPAuthentication.FormattingEnabled = true;
-            this.cmbPPPAuthentication.Location = new System.Drawing.Point(200, 171);
+            this.cmbPPPAuthentication.Location = new System.Drawing.Point(200, 318);
             this.cmbPPPAuthentication.Name = "cmbPPPAuthentication";
             this.cmbPPPAuthentication.Size = new System.Drawing.Size(210, 24);
-            this.cmbPPPAuthentication.TabIndex = 17;
+            this.cmbPPPAuthentication.TabIndex = 30;
             // 
             // pictureGPRSPPP
             // 
             this.pictureGPRSPPP.Image = global::CommissioningSoftware.Properties.Resources.QuestionMark;
-            this.pictureGPRSPPP.Location = new System.Drawing.Point(415, 174);
+            this.pictureGPRSPPP.Location = new System.Drawing.Point(415, 321);
             this.pictureGPRSPPP.Name = "pictureGPRSPPP";
             this.pictureGPRSPPP.Size = new System.Drawing.Size(16, 16);
-            this.pictureGPRSPPP.TabIndex = 18;
+            this.pictureGPRSPPP.TabIndex = 31;
             this.pictureGPRSPPP.TabStop = false;
             // 
             // chkdynaDNS
@@ -1372,7 +1371,7 @@ namespace CommissioningSoftware
             this.chkdynaDNS.AutoSize = true;
             this.chkdynaDNS.Location = new System.Drawing.Point(470, 10);
             this.chkdynaDNS.Name = "chkdynaDNS";
-            this.chkdynaDNS.TabIndex = 16;
+            this.chkdynaDNS.TabIndex = 32;
             this.chkdynaDNS.UseVisualStyleBackColor = true;
             this.chkdynaDNS.CheckedChanged += new System.EventHandler(this.chkdynaDNS_CheckedChanged);
             // 
@@ -1382,7 +1381,7 @@ namespace CommissioningSoftware
             this.pictureGPRSDynamicDNSService.Location = new System.Drawing.Point(895, 13);
             this.pictureGPRSDynamicDNSService.Name = "pictureGPRSDynamicDNSService";
             this.pictureGPRSDynamicDNSService.Size = new System.Drawing.Size(16, 16);
-            this.pictureGPRSDynamicDNSService.TabIndex = 17;
+            this.pictureGPRSDynamicDNSService.TabIndex = 33;
             this.pictureGPRSDynamicDNSService.TabStop = false;
             // 
             // panleDNS
@@ -1398,7 +1397,7 @@ namespace CommissioningSoftware
             this.panleDNS.Location = new System.Drawing.Point(460, 38);
             this.panleDNS.Name = "panleDNS";
             this.panleDNS.Size = new System.Drawing.Size(470, 116);
-            this.panleDNS.TabIndex = 18;
+            this.panleDNS.TabIndex = 34;
             // 
             // lblDNSHostName
             // 
@@ -1469,26 +1468,26 @@ namespace CommissioningSoftware
             // lblGPRSCheck
             // 
             this.lblGPRSCheck.AutoSize = true;
-            this.lblGPRSCheck.Location = new System.Drawing.Point(470, 153);
+            this.lblGPRSCheck.Location = new System.Drawing.Point(10, 6);
             this.lblGPRSCheck.Name = "lblGPRSCheck";
-            this.lblGPRSCheck.TabIndex = 19;
+            this.lblGPRSCheck.TabIndex = 0;
             // 
             // chkgprscheck
             // 
             this.chkgprscheck.AutoSize = true;
-            this.chkgprscheck.Location = new System.Drawing.Point(680, 150);
+            this.chkgprscheck.Location = new System.Drawing.Point(220, 3);
             this.chkgprscheck.Name = "chkgprscheck";
-            this.chkgprscheck.TabIndex = 20;
+            this.chkgprscheck.TabIndex = 1;
             this.chkgprscheck.UseVisualStyleBackColor = true;
             this.chkgprscheck.CheckedChanged += new System.EventHandler(this.chkgprscheck_CheckedChanged);
             // 
             // pictureGPRScheckhost
             // 
             this.pictureGPRScheckhost.Image = global::CommissioningSoftware.Properties.Resources.QuestionMark;
-            this.pictureGPRScheckhost.Location = new System.Drawing.Point(895, 153);
+            this.pictureGPRScheckhost.Location = new System.Drawing.Point(435, 6);
             this.pictureGPRScheckhost.Name = "pictureGPRScheckhost";
             this.pictureGPRScheckhost.Size = new System.Drawing.Size(16, 16);
-            this.pictureGPRScheckhost.TabIndex = 21;
+            this.pictureGPRScheckhost.TabIndex = 2;
             this.pictureGPRScheckhost.TabStop = false;
             // 
             // panelGPRSCheck
@@ -1508,10 +1507,10 @@ namespace CommissioningSoftware
             this.panelGPRSCheck.Controls.Add(this.lblVerifyMode);
             this.panelGPRSCheck.Controls.Add(this.cmbVerifyMode);
             this.panelGPRSCheck.Controls.Add(this.pictureGPRSVerifyMode);
-            this.panelGPRSCheck.Location = new System.Drawing.Point(460, 178);
+            this.panelGPRSCheck.Location = new System.Drawing.Point(0, 28);
             this.panelGPRSCheck.Name = "panelGPRSCheck";
             this.panelGPRSCheck.Size = new System.Drawing.Size(470, 144);
-            this.panelGPRSCheck.TabIndex = 22;
+            this.panelGPRSCheck.TabIndex = 3;
             // 
             // lblHostnameGPRS
             // 
@@ -1545,7 +1544,6 @@ namespace CommissioningSoftware
             this.numcheckinterval.Name = "numcheckinterval";
             this.numcheckinterval.Size = new System.Drawing.Size(60, 22);
             this.numcheckinterval.TabIndex = 3;
-            this.numcheckinterval.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             // 
             // cbcheckinterval
             // 
@@ -1583,7 +1581,6 @@ namespace CommissioningSoftware
             this.numretrytime.Name = "numretrytime";
             this.numretrytime.Size = new System.Drawing.Size(80, 22);
             this.numretrytime.TabIndex = 7;
-            this.numretrytime.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             // 
             // pictureGPRSRetryTime
             // 
@@ -1612,7 +1609,6 @@ namespace CommissioningSoftware
             this.numretrycnt.Name = "numretrycnt";
             this.numretrycnt.Size = new System.Drawing.Size(80, 22);
             this.numretrycnt.TabIndex = 10;
-            this.numretrycnt.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             // 
             // pictureGPRDRetryCount
             // 
@@ -1735,7 +1731,6 @@ namespace CommissioningSoftware
             this.numDefaultInteval.Name = "numDefaultInteval";
             this.numDefaultInteval.Size = new System.Drawing.Size(80, 22);
             this.numDefaultInteval.TabIndex = 7;
-            this.numDefaultInteval.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             // 
             // cmbDefaulttimesyncinterval
             // 
@@ -1842,7 +1837,6 @@ namespace CommissioningSoftware
             this.numBackupInteval.Name = "numBackupInteval";
             this.numBackupInteval.Size = new System.Drawing.Size(80, 22);
             this.numBackupInteval.TabIndex = 7;
-            this.numBackupInteval.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             // 
             // cmbBackuptimesyncinterval
             // 
@@ -1959,7 +1953,6 @@ namespace CommissioningSoftware
             this.numdatacollectRetryTime.Name = "numdatacollectRetryTime";
             this.numdatacollectRetryTime.Size = new System.Drawing.Size(80, 22);
             this.numdatacollectRetryTime.TabIndex = 11;
-            this.numdatacollectRetryTime.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             // 
             // lblSeconds
             // 
@@ -2075,7 +2068,6 @@ namespace CommissioningSoftware
             this.numretrycount.Name = "numretrycount";
             this.numretrycount.Size = new System.Drawing.Size(80, 22);
             this.numretrycount.TabIndex = 8;
-            this.numretrycount.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             // 
             // pictureLCDRetryCount
             // 

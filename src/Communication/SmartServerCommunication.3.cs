@@ -142,7 +142,7 @@ namespace CommissioningSoftware.Communication
                 string strTSES = ConfigString.GlobalPPP.UCPTdefaultService.Where(str => str.Contains("../Services/TimeService")).FirstOrDefault();
                 if (strTSES != null)
                 {
-                    strTSES = "../Services/TimeService[UCPTindex=" + TimeServeriIndex + "|UCPTindex=" + BackupTimeServeriIndex + "]";
+                    ConfigString.GlobalPPP.UCPTdefaultService[Array.IndexOf(ConfigString.GlobalPPP.UCPTdefaultService, strTSES)] = "../Services/TimeService[UCPTindex=" + TimeServeriIndex + "|UCPTindex=" + BackupTimeServeriIndex + "]";
                 }
                 else
                 {

@@ -64,10 +64,11 @@ public class CommConfigTests
             Assert.False(ProvisioningToolMDI.UpdateChk.IsUpdated);
 
             // The chosen modem reaches the project under both the id and the name the controller upload matches on.
+            Get<TabControl>(f, "customTabControl1").SelectedIndex = 2;
             Get<ComboBox>(f, "cbModem").SelectedValue = 5;
             Get<TextBox>(f, "txtDataEndPoint").Text = "/collect";
             Assert.Equal(new object[] { 5, "External Cinterion MC75/MC63i Series", true }, new object[] { Project.GPRSConfigobj.ModemId, Project.GPRSConfigobj.ModemName, ProvisioningToolMDI.UpdateChk.IsUpdated });
-            Get<Button>(f, "btnSave").PerformClick();
+            MainWindow.Call(f, "btnSave_Click", null, EventArgs.Empty);
             Assert.False(ProvisioningToolMDI.UpdateChk.IsUpdated);
 
             Project.DataColectObj.EndPointAddress = "changed";
@@ -160,12 +161,12 @@ public class CommConfigTests
             Assert.Equal(LumInsightResource.PWD_NotMatch_Comm_Config_Form, Err(f));
             Get<CheckBox>(f, "chkdynaDNS").Checked = true;
             Get<TextBox>(f, "txtDNSpassword").Text = "x";
-            Get<Button>(f, "btnSave").PerformClick();
+            MainWindow.Call(f, "btnSave_Click", null, EventArgs.Empty);
             Assert.True(ProvisioningToolMDI.UpdateChk.IsUpdated);
             // Save compares trimmed and regardless of case.
             Get<TextBox>(f, "txtreenterpassword").Text = "ABC ";
             Get<TextBox>(f, "txtDNSretypepassword").Text = "X";
-            Get<Button>(f, "btnSave").PerformClick();
+            MainWindow.Call(f, "btnSave_Click", null, EventArgs.Empty);
             Assert.False(ProvisioningToolMDI.UpdateChk.IsUpdated);
         }, MainWindow.Answer(texts, DialogResult.OK));
         Assert.Equal(LumInsightResource.GPRS_PWD_NotMatch_Comm_Config_Form + "\n" + LumInsightResource.DNS_PWD_NotMatch_Comm_Config_Form + "\n", texts.Single());

@@ -44,8 +44,8 @@ public class ZzDebug
             w.WindowState = FormWindowState.Normal; w.Size = new System.Drawing.Size(1100, 900); Application.DoEvents();
             var tc = Get<TabControl>(f, "customTabControl1");
             for (int i = 0; i < 7; i++) {
-                tc.SelectedIndex = i; for (int k = 0; k < 20; k++) { Application.DoEvents(); System.Threading.Thread.Sleep(20); }
-                System.Diagnostics.Process.Start("/usr/bin/import", "-window root /tmp/gen/tab" + i + ".png").WaitForExit();
+                tc.SelectedIndex = i; if (i == 2) { Get<CheckBox>(f, "chkpersistancegprs").Checked = true; Get<CheckBox>(f, "chkdynaDNS").Checked = true; } for (int k = 0; k < 20; k++) { Application.DoEvents(); System.Threading.Thread.Sleep(20); }
+                System.Diagnostics.Process.Start("/usr/bin/import", "-window root /tmp/cc6w/tab" + i + ".png").WaitForExit();
             }
         }, MainWindow.Answer(texts, DialogResult.OK));
         } catch (Exception e) { log += " EX " + e.Message; }

@@ -1,0 +1,184 @@
+using System;
+using System.ComponentModel;
+using System.Linq;
+using System.Net;
+using System.Reflection;
+using System.Text;
+using System.Windows.Forms;
+using CommissioningSoftware.CLS;
+using CommissioningSoftware.Communication;
+using CommissioningSoftware.Languages;
+using Controller;
+using Xunit;
+
+namespace CommissioningSoftware.Tests
+{
+    // The commission screen against the controller stand-in on a free loopback port.
+    public class CommissionTests : IDisposable
+    {
+        readonly ControllerStandIn controller = new ControllerStandIn();
+
+        public CommissionTests()
+        {
+            controller.Start();
+        }
+
+        public void Dispose()
+        {
+            controller.Stop();
+        }
+
+        // Asks the stand-in directly, to see what it holds; the reply comes back unescaped.
+        string Ask(string op, string body)
+        {
+            using (WebClient web = new WebClient())
+            {
+                web.Headers["Authorization"] = "Basic " + Convert.ToBase64String(Encoding.UTF8.GetBytes("ilon:ilon"));
+                web.Headers["Content-Type"] = "text/xml; charset=utf-8";
+                return WebUtility.HtmlDecode(web.UploadString("http://" + controller.HostName + "/WSDL/iLON100.wsdl",
+                    "<s:Envelope xmlns:s='http://schemas.xmlsoap.org/soap/envelope/' xmlns:xsi='http://www.w3.org/2001/XMLSchema-instance'><s:Body><" + op
+                    + " xmlns='http://wsdl.echelon.com/web_services_ns/ilon100/v4.0/message/'><iLonItem>" + body + "</iLonItem></" + op + "></s:Body></s:Envelope>"));
+            }
+        }
+
+        string Get(string name)
+        {
+            return Ask("Get", "<Item><UCPTname>" + name + "</UCPTname></Item>");
+        }
+
+        // Opens the commission screen with F7 on a new project that fill completes, types the
+        // login and runs the worker's job on the window's thread; the rows shown come back as
+        // "step=result".
+        ResultInfo Run(Action<Design> fill, string password, out string[] rows)
+        {
+            ResultInfo result = null;
+            string[] shown = null;
+            MainWindow.Run(w =>
+            {
+                ProvisioningToolMDI.UpdateChk.IsUpdated = false;
+                MainWindow.Call(w, "LoadNew");
+                // Nothing may reach the project's default controller address.
+                ProvisioningToolMDI.dsFile.CommissionObj.HostName = "127.0.0.1:1";
+                fill(ProvisioningToolMDI.dsFile);
+                MainWindow.Call(w, "ProcessCmdKey", new Message(), Keys.F7);
+                Form frm = w.MdiChildren.Single();
+                Assert.Equal("Commission_frm", frm.Name);
+                Find(frm, "txtHostName").Text = controller.HostName;
+                Find(frm, "txtUserName").Text = "ilon";
+                Find(frm, "txtPassword").Text = password;
+                DoWorkEventArgs e = new DoWorkEventArgs(null);
+                MainWindow.Call(frm, "bgCommissionWorker_DoWork", null, e);
+                result = (ResultInfo)e.Result;
+                shown = ((DataGridView)Find(frm, "grdsteps")).Rows.Cast<DataGridViewRow>().Select(r => r.Cells[0].Value + "=" + r.Cells[1].Value).ToArray();
+            });
+            rows = shown;
+            return result;
+        }
+
+        static Control Find(Form frm, string name)
+        {
+            return frm.Controls.Find(name, true)[0];
+        }
+
+        static Nodes Device(string name, enumNodeTypes type, string template, string neuronId)
+        {
+            return new Nodes { Name = name, TypeId = (int)type, Template = template, NeuronId = neuronId, GrpupSS = "G1_Controller" };
+        }
+
+        [Fact]
+        public void Commission_SendsTheProjectToTheController()
+        {
+            // The controller's network is not standalone and it holds a device the project lacks.
+            Ask("Set", "<Item xsi:type='LON_Network_Cfg'><UCPTname>Net</UCPTname><UCPTlnsSync>SYNC_LNS</UCPTlnsSync></Item>");
+            new SmartServerCommunication(controller.HostName, "ilon", "ilon").AddStreetlightBridge(new Nodes { Name = "OLD1", NeuronId = "0102" }, null);
+
+            Design ds = null;
+            string[] rows;
+            ResultInfo result = Run(d =>
+            {
+                ds = d;
+                ds.GroupMst.GroupList.Clear();
+                ds.GroupMst.GroupList.Add(new Group { SSName = "G1_Controller", GroupName = "North" });
+                ds.GroupMst.GroupList[0].GroupOverride.OutPutControl = 1;
+                ds.Template.Add(new TemplateMst { Name = "Lamp", NodeType = 1, TemplateId = 1 });
+                ds.Template.Add(new TemplateMst { Name = "Sensor", NodeType = 3, TemplateId = 2 });
+                ds.Template.Add(new TemplateMst { Name = "Bridge", NodeType = 5, TemplateId = 1 });
+                ds.NodeList.Add(Device("L1", enumNodeTypes.EchelonCPD3000, "Lamp", "04A1B2C3D4E5"));
+                ds.NodeList.Add(Device("S1", enumNodeTypes.TOSSensor, "Sensor", "04A1B2C3D4E6"));
+                ds.NodeList.Add(Device("B1", enumNodeTypes.SLBridge, "Bridge", "04A1B2C3D4E7"));
+                ds.NodeList.Add(Device("C1", enumNodeTypes.ContactorDirect, "Contactor", "N/A"));
+                // A bad Neuron ID fails that device's step only.
+                ds.NodeList.Add(Device("L2", enumNodeTypes.EchelonCPD3000, "Lamp", "XYZ"));
+                ds.GPRSConfigobj.ModemName = "External ETM9300-1";
+                ds.GPRSConfigobj.AccessPointName = "apn.test";
+                ds.GPRSConfigobj.IsGPRS = true;
+                ds.TimeServerConfigObj.DefaultTimeServer = "time.test";
+                ds.DataColectObj.HostName = "collector.test";
+                ds.SystemPropObj.TimezoneId = 30;
+                ds.PMopData.PollDelay = 300;
+                ds.TCPIPConfigObj.HostName = "SC-North";
+                ds.TCPIPConfigObj.FixedIP1 = "127";
+                ds.TCPIPConfigObj.FixedIP2 = ds.TCPIPConfigObj.FixedIP3 = "0";
+                ds.TCPIPConfigObj.FixedIP4 = "1";
+            }, "ilon", out rows);
+            Assert.True(result.Code == 0, result.Message);
+            Assert.Equal("ilon", ds.CommissionObj.HostPass);
+            string ok = "=" + ZenneLixResource.OK;
+            Assert.Equal(new[] { "Firmware version=4.06.088", "OLS firmware version" + ok, "FPM status" + ok, "LON network" + ok,
+                LumInsightResource.Lon_Channel_Driver + ok, LumInsightResource.GPRS + ok, LumInsightResource.Time_Server + ok,
+                LumInsightResource.Web_Server + ok, "Real time clock" + ok, LumInsightResource.Timezone + ok, "North" + ok,
+                "Remove unlisted devices=1", "L1" + ok, "S1" + ok, "B1" + ok }, rows.Take(15));
+            Assert.StartsWith("L2=Could not find any recognizable digits", rows[15]);
+            Assert.Equal(new[] { "North binding" + ok, LumInsightResource.Operation_Data + ok, LumInsightResource.Fault_Data + ok,
+                "TOS poll rate" + ok, LumInsightResource.TCP_IP + ok, "Reboot" + ok }, rows.Skip(16));
+
+            string net = Get("Net");
+            Assert.Contains(">SYNC_STANDALONE<", net);
+            Assert.DoesNotContain(">01<", net);
+            Assert.Contains(">CT_LON_REPEATING<", Get("Net/LON"));
+            Assert.Contains(">TT_512<", Get("Net/LON"));
+            string cm = Ask("ConnectionManager_Get", "<GlobalPPP/><Services><TimeService/><WebService/></Services><Host/><Connection/><Modem/>");
+            Assert.Contains("<UCPTdescription>OLS_SNTPHost</UCPTdescription><UCPThostURL>time.test<", cm);
+            Assert.Contains("<UCPTdefaultService>../Services/TimeService[UCPTindex=0|UCPTindex=1]<", cm);
+            Assert.Contains("<UCPTdescription>OLS_DataReceiverHost</UCPTdescription><UCPThostURL>collector.test<", cm);
+            Assert.Contains("AT+CGDCONT=1,\"IP\",\"apn.test\"", cm);
+            Assert.Contains(">USE_OUTPUT_1<", Ask("Read", "<Item><UCPTname>Net/LON/OLS_Controller/G1_Controller/nciSegmentSwCfg</UCPTname></Item>"));
+            Assert.Contains(">COMMISSIONED<", Get("Net/LON/L1"));
+            Assert.Contains(">/lonworks/import/TOS/TOS_Sien3120.XIF<", Get("Net/LON/S1"));
+            Assert.Contains(">6<", Get("Net/LON/OLD1"));
+            Assert.Contains(">Net/LON/L1/LuminairCntrl/nviLampValue<", Get("Net/LON/OLS_Controller/G1_Controller/nvoControlSw2"));
+            Assert.Contains(">300<", Ask("Read", "<Item><UCPTname>Net/VirtCh/OLS_Apps/PM_opsData/nciPollDelay</UCPTname></Item>"));
+            Assert.Contains("<UCPThostName>SC-North<", Ask("SystemService_Read_Info", "<Data>&lt;iLONSystemService&gt;&lt;UCPTsystemInfoType&gt;SI_NETWORK&lt;/UCPTsystemInfoType&gt;&lt;/iLONSystemService&gt;</Data>"));
+        }
+
+        // An unreachable controller or a refused login stops the run at its first step, with
+        // its message, and nothing more is sent.
+        [Theory]
+        [InlineData("wrong", false)]
+        [InlineData("ilon", true)]
+        public void UnreachableControllerOrWrongLogin_StopsTheRunWithItsMessage(string password, bool stopped)
+        {
+            if (stopped)
+                controller.Stop();
+            string[] rows;
+            ResultInfo result = Run(d => { }, password, out rows);
+            Assert.Equal(1, result.Code);
+            Assert.Equal(new[] { "Firmware version=" + result.Message }, rows);
+            if (!stopped)
+                Assert.Contains(">CT_LON<", Get("Net/LON"));
+        }
+
+        // A controller with one time service already in its default services gets that entry
+        // rewritten to name the service and its new backup.
+        [Fact]
+        public void SetTimeServer_RewritesTheControllersTimeServiceEntry()
+        {
+            Ask("ConnectionManager_Set", "<GlobalPPP><UCPTdefaultService>../Services/TimeService[UCPTindex=3]</UCPTdefaultService></GlobalPPP>"
+                + "<Services><TimeService><UCPTindex>3</UCPTindex><UCPTdescription>Old</UCPTdescription><UCPThostIndex>0</UCPThostIndex></TimeService></Services>");
+            new SmartServerCommunication(controller.HostName, "ilon", "ilon").SetTimeServer(new TimeServer());
+            string cm = Ask("ConnectionManager_Get", "<GlobalPPP/>");
+            Assert.Contains(">../Services/TimeService[UCPTindex=3|UCPTindex=4]<", cm);
+            Assert.DoesNotContain("[UCPTindex=3]<", cm);
+        }
+    }
+}
