@@ -78,11 +78,11 @@ namespace CommissioningSoftware
         {
             SecenCountItems sc = new SecenCountItems();
             List<ItemTemplate1> list = sc.GetSceneCountItems();
-            cbScenecount.DataSource = list;
             cbScenecount.DisplayMember = "Name"; //value to be displeyed on the Screen
             // SelectedValue therefore returns the item's Id, which the rest of the form converts
             // to the scene count.
             cbScenecount.ValueMember = "Id"; //actual value that is returned when the control is grabbed
+            cbScenecount.DataSource = list;
             if (cbScenecount.Items.Count > 0)
             {
                 // Starts on the first item so SelectedValue is set before loadsceneobj overrides

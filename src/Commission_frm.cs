@@ -3,6 +3,7 @@ using System.Collections.Generic;
 using System.ComponentModel;
 using System.Drawing;
 using System.Linq;
+using System.Net;
 using System.ServiceModel;
 using System.ServiceModel.Security;
 using System.Windows.Forms;
@@ -37,7 +38,7 @@ namespace CommissioningSoftware
             txtHostName.DataBindings.Add(new Binding("Text", ProvisioningToolMDI.dsFile.CommissionObj, "HostName", false, DataSourceUpdateMode.OnPropertyChanged));
             txtUserName.DataBindings.Add(new Binding("Text", ProvisioningToolMDI.dsFile.CommissionObj, "HostUser", false, DataSourceUpdateMode.OnPropertyChanged));
             txtPassword.DataBindings.Add(new Binding("Text", ProvisioningToolMDI.dsFile.CommissionObj, "HostPass", false, DataSourceUpdateMode.OnPropertyChanged));
-            btnSave.DataBindings.Add("Enabled", ProvisioningToolMDI.UpdateChk, "IsUpdated", true, DataSourceUpdateMode.OnPropertyChanged);
+            btnSave.DataBindings.Add("Enabled", ProvisioningToolMDI.UpdateChk, "IsUpdated", true, DataSourceUpdateMode.Never);
             ProvisioningToolMDI.dsFile.CommissionObj.PropertyChanged += new PropertyChangedEventHandler(CommissionObj_PropertyChanged);
         }
 
@@ -244,7 +245,7 @@ namespace CommissioningSoftware
             catch (Exception ex)
             {
                 ShowStep(step, ex.Message);
-                if (ex is EndpointNotFoundException || ex is ProtocolException || ex is MessageSecurityException || ex is TimeoutException)
+                if (ex is EndpointNotFoundException || ex is ProtocolException || ex is MessageSecurityException || ex is WebException || ex is TimeoutException)
                     throw;
                 return;
             }

@@ -61,7 +61,7 @@ namespace CommissioningSoftware
             InitializeGridView();
             // Save is enabled only while UpdateChk.IsUpdated is true, and follows that property as
             // soon as it changes.
-            btnSave.DataBindings.Add("Enabled", ProvisioningToolMDI.UpdateChk, "IsUpdated", true, DataSourceUpdateMode.OnPropertyChanged);
+            btnSave.DataBindings.Add("Enabled", ProvisioningToolMDI.UpdateChk, "IsUpdated", true, DataSourceUpdateMode.Never);
         }
         void SetUIChanges()
         {

@@ -34,22 +34,22 @@ namespace CommissioningSoftware
             // "SacnInterval" must match the column name exactly, spelling included.
             cbopsPollDelay.DataBindings.Add(new Binding("SelectedValue", ProvisioningToolMDI.dsFile.PMopData, "PollDelay", false, DataSourceUpdateMode.OnPropertyChanged));
             cbopsScanInterval.DataBindings.Add(new Binding("SelectedValue", ProvisioningToolMDI.dsFile.PMopData, "SacnInterval", false, DataSourceUpdateMode.OnPropertyChanged));
-            txtopsStartDelay.DataBindings.Add(new Binding("Text", ProvisioningToolMDI.dsFile.PMopData, "StartDelay", false, DataSourceUpdateMode.OnPropertyChanged));
+            txtopsStartDelay.DataBindings.Add(new Binding("Text", ProvisioningToolMDI.dsFile.PMopData, "StartDelay", false, DataSourceUpdateMode.OnValidation));
             chkopsenable.DataBindings.Add(new Binding("Checked", ProvisioningToolMDI.dsFile.PMopData, "Enable", false, DataSourceUpdateMode.OnPropertyChanged));
-            txtopsLDT.DataBindings.Add(new Binding("Text", ProvisioningToolMDI.dsFile.PMopData, "LostDevThreshold", false, DataSourceUpdateMode.OnPropertyChanged));
-            txtopsRFT.DataBindings.Add(new Binding("Text", ProvisioningToolMDI.dsFile.PMopData, "RespFailThreshold", false, DataSourceUpdateMode.OnPropertyChanged));
+            txtopsLDT.DataBindings.Add(new Binding("Text", ProvisioningToolMDI.dsFile.PMopData, "LostDevThreshold", false, DataSourceUpdateMode.OnValidation));
+            txtopsRFT.DataBindings.Add(new Binding("Text", ProvisioningToolMDI.dsFile.PMopData, "RespFailThreshold", false, DataSourceUpdateMode.OnValidation));
 
             //Fault data
             cbfaultPollDelay.DataBindings.Add(new Binding("SelectedValue", ProvisioningToolMDI.dsFile.PMFaultData, "PollDelay", false, DataSourceUpdateMode.OnPropertyChanged));
             cbfaultScanInterval.DataBindings.Add(new Binding("SelectedValue", ProvisioningToolMDI.dsFile.PMFaultData, "SacnInterval", false, DataSourceUpdateMode.OnPropertyChanged));
-            txtfaultStartDelay.DataBindings.Add(new Binding("Text", ProvisioningToolMDI.dsFile.PMFaultData, "StartDelay", false, DataSourceUpdateMode.OnPropertyChanged));
+            txtfaultStartDelay.DataBindings.Add(new Binding("Text", ProvisioningToolMDI.dsFile.PMFaultData, "StartDelay", false, DataSourceUpdateMode.OnValidation));
             chkfaultenable.DataBindings.Add(new Binding("Checked", ProvisioningToolMDI.dsFile.PMFaultData, "Enable", false, DataSourceUpdateMode.OnPropertyChanged));
-            txtfaultLDT.DataBindings.Add(new Binding("Text", ProvisioningToolMDI.dsFile.PMFaultData, "LostDevThreshold", false, DataSourceUpdateMode.OnPropertyChanged));
-            txtfaultRFT.DataBindings.Add(new Binding("Text", ProvisioningToolMDI.dsFile.PMFaultData, "RespFailThreshold", false, DataSourceUpdateMode.OnPropertyChanged));
+            txtfaultLDT.DataBindings.Add(new Binding("Text", ProvisioningToolMDI.dsFile.PMFaultData, "LostDevThreshold", false, DataSourceUpdateMode.OnValidation));
+            txtfaultRFT.DataBindings.Add(new Binding("Text", ProvisioningToolMDI.dsFile.PMFaultData, "RespFailThreshold", false, DataSourceUpdateMode.OnValidation));
 
             // Save is enabled only while IsUpdated is true, and it follows that flag through the
             // binding.
-            btnSave.DataBindings.Add(new Binding("Enabled", ProvisioningToolMDI.UpdateChk, "IsUpdated", true, DataSourceUpdateMode.OnPropertyChanged));
+            btnSave.DataBindings.Add(new Binding("Enabled", ProvisioningToolMDI.UpdateChk, "IsUpdated", true, DataSourceUpdateMode.Never));
 
             // Any edit on either data object marks the project as changed, which enables Save
             // through the binding on IsUpdated.

@@ -39,7 +39,7 @@ namespace CommissioningSoftware
             InitializeGridView();
             // Save is enabled only while UpdateChk.IsUpdated is true, so every change on this page
             // must set that flag for Save to become available.
-            this.btnSave.DataBindings.Add("Enabled", ProvisioningToolMDI.UpdateChk, "IsUpdated", true, DataSourceUpdateMode.OnPropertyChanged);
+            this.btnSave.DataBindings.Add("Enabled", ProvisioningToolMDI.UpdateChk, "IsUpdated", true, DataSourceUpdateMode.Never);
 
         }
 

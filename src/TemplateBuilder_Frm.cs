@@ -62,7 +62,7 @@ namespace CommissioningSoftware
             btnNewTemplate.ContextMenuStrip = menuStrip;
             // Save is enabled only while UpdateChk.IsUpdated is true. Every place that sets
             // IsUpdated therefore also enables the button.
-            btnSave.DataBindings.Add("Enabled", ProvisioningToolMDI.UpdateChk, "IsUpdated", true, DataSourceUpdateMode.OnPropertyChanged);
+            btnSave.DataBindings.Add("Enabled", ProvisioningToolMDI.UpdateChk, "IsUpdated", true, DataSourceUpdateMode.Never);
         }
 
        

@@ -29,6 +29,7 @@ namespace CommissioningSoftware.Communication
             BasicHttpBinding binding = new BasicHttpBinding();
             binding.SendTimeout = TimeSpan.FromMinutes(_SendTimeOut);
             binding.MaxReceivedMessageSize = Int32.MaxValue;
+            binding.ReaderQuotas.MaxStringContentLength = Int32.MaxValue;
             binding.Namespace = "http://wsdl.echelon.com/web_services_ns/ilon100/v4.0/message/";
 
             EndpointAddress endpointAddress = new EndpointAddress("http://" + _iLonEndpointIpAddress + "/WSDL/iLON100.wsdl");

@@ -8,6 +8,7 @@ using System.Windows.Forms;
 using CommissioningSoftware;
 using CommissioningSoftware.CLS;
 using CommissioningSoftware.Languages;
+using Newtonsoft.Json;
 using Xunit;
 
 /// <summary>
@@ -18,7 +19,10 @@ public class CommConfigTests
     const BindingFlags Any = BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance;
     static Design Project { get { return ProvisioningToolMDI.dsFile; } }
     static T Get<T>(Form f, string name) { return (T)f.GetType().GetField(name, Any).GetValue(f); }
+    static Design Read() { return JsonConvert.DeserializeObject<Design>(File.ReadAllText(Project.ProjectPropObj.FilePath)); }
     static string Err(Form f) { return Get<Label>(f, "lblerr").Text; }
+    // Under Mono a bound box pushes its edits only once its tab has been shown, as a user's would be.
+    static void Tab(Form f, int i) { Get<TabControl>(f, "customTabControl1").SelectedIndex = i; }
 
     /// <summary>Types text into a box of the screen and runs the handler of the box's event.</summary>
     static TextBox Put(Form f, string box, string text, string evt, EventArgs e = null)
@@ -29,10 +33,10 @@ public class CommConfigTests
         return t;
     }
 
-    /// <summary>A new project saved at a path of its own, with the screen opened by F2.</summary>
-    static Comm_Config_Form F2(ProvisioningToolMDI w, string path = null)
+    /// <summary>The screen opened by F2, by default on a new project with a file of its own.</summary>
+    static Comm_Config_Form F2(ProvisioningToolMDI w, bool newProject = true)
     {
-        if (path == null)
+        if (newProject)
         {
             ProvisioningToolMDI.UpdateChk.IsUpdated = false;
             MainWindow.Call(w, "LoadNew");
@@ -53,7 +57,7 @@ public class CommConfigTests
             Project.ProjectPropObj.FilePath = path;
             Project.SystemPropObj.Name = "SC-01";
             Project.TimeServerConfigObj.DefaultTimeServer = "ntp.example.org";
-            Comm_Config_Form f = F2(w, path);
+            Comm_Config_Form f = F2(w, false);
             Assert.Equal(new[] { LumInsightResource.Segment_Controller, LumInsightResource.TCP_IP, LumInsightResource.GPRS, LumInsightResource.Time_Server, LumInsightResource.Web_Server, LumInsightResource.Lon_Channel_Driver, LumInsightResource.Energy_Meter },
                 Get<TabControl>(f, "customTabControl1").TabPages.Cast<TabPage>().Select(p => p.Text));
             Assert.Equal(new[] { "SC-01", Project.TCPIPConfigObj.HostName, Project.GPRSConfigobj.ConnectionName, "ntp.example.org", Project.DataColectObj.HostName },
@@ -64,8 +68,9 @@ public class CommConfigTests
             Assert.False(ProvisioningToolMDI.UpdateChk.IsUpdated);
 
             // The chosen modem reaches the project under both the id and the name the controller upload matches on.
-            Get<TabControl>(f, "customTabControl1").SelectedIndex = 2;
+            Tab(f, 2);
             Get<ComboBox>(f, "cbModem").SelectedValue = 5;
+            Tab(f, 4);
             Get<TextBox>(f, "txtDataEndPoint").Text = "/collect";
             Assert.Equal(new object[] { 5, "External Cinterion MC75/MC63i Series", true }, new object[] { Project.GPRSConfigobj.ModemId, Project.GPRSConfigobj.ModemName, ProvisioningToolMDI.UpdateChk.IsUpdated });
             MainWindow.Call(f, "btnSave_Click", null, EventArgs.Empty);
@@ -74,7 +79,7 @@ public class CommConfigTests
             Project.DataColectObj.EndPointAddress = "changed";
             ProvisioningToolMDI.UpdateChk.IsUpdated = false;
             Assert.True((bool)MainWindow.Call(w, "LoadOpen"));
-            f = F2(w, path);
+            f = F2(w, false);
             Assert.Equal(new object[] { 5, "External Cinterion MC75/MC63i Series", "/collect", "SC-01" },
                 new object[] { Get<ComboBox>(f, "cbModem").SelectedValue, Project.GPRSConfigobj.ModemName, Get<TextBox>(f, "txtDataEndPoint").Text, Get<TextBox>(f, "txtSCName").Text });
         }, MainWindow.Choose(path));
@@ -85,7 +90,10 @@ public class CommConfigTests
     {
         MainWindow.Run(w =>
         {
-            Get<Button>(F2(w), "btnNext").PerformClick();
+            Comm_Config_Form f = F2(w);
+            ToolTip tips = Get<ToolTip>(f, "toolTipGeneral");
+            Assert.Equal(new[] { LumInsightResource.Previous, LumInsightResource.Next }, new[] { tips.GetToolTip(Get<Button>(f, "btnPrevious")), tips.GetToolTip(Get<Button>(f, "btnNext")) });
+            Get<Button>(f, "btnNext").PerformClick();
             Assert.IsType<GroupBuilder_Frm>(w.MdiChildren.Single());
             Get<Button>(F2(w), "btnPrevious").PerformClick();
             Assert.IsType<Project_Prop_Frm>(w.MdiChildren.Single());
@@ -156,18 +164,20 @@ public class CommConfigTests
             Put(f, "txtDataPort", "-", "Validating");
             Assert.Equal(LumInsightResource.Invalid_Port_Comm_Config_Form, Err(f));
 
+            Tab(f, 2);
             Get<TextBox>(f, "txtpassword").Text = "abc";
             Put(f, "txtreenterpassword", "abd", "Leave", EventArgs.Empty);
             Assert.Equal(LumInsightResource.PWD_NotMatch_Comm_Config_Form, Err(f));
             Get<CheckBox>(f, "chkdynaDNS").Checked = true;
             Get<TextBox>(f, "txtDNSpassword").Text = "x";
             MainWindow.Call(f, "btnSave_Click", null, EventArgs.Empty);
-            Assert.True(ProvisioningToolMDI.UpdateChk.IsUpdated);
+            Assert.Equal("", File.ReadAllText(Project.ProjectPropObj.FilePath));
             // Save compares trimmed and regardless of case.
-            Get<TextBox>(f, "txtreenterpassword").Text = "ABC ";
+            Get<TextBox>(f, "txtpassword").Text = "ABC ";
+            Get<TextBox>(f, "txtreenterpassword").Text = "abc";
             Get<TextBox>(f, "txtDNSretypepassword").Text = "X";
             MainWindow.Call(f, "btnSave_Click", null, EventArgs.Empty);
-            Assert.False(ProvisioningToolMDI.UpdateChk.IsUpdated);
+            Assert.Equal("ABC ", Read().GPRSConfigobj.Password);
         }, MainWindow.Answer(texts, DialogResult.OK));
         Assert.Equal(LumInsightResource.GPRS_PWD_NotMatch_Comm_Config_Form + "\n" + LumInsightResource.DNS_PWD_NotMatch_Comm_Config_Form + "\n", texts.Single());
     }

@@ -128,7 +128,7 @@ namespace CommissioningSoftware.Tests
                 LumInsightResource.Lon_Channel_Driver + ok, LumInsightResource.GPRS + ok, LumInsightResource.Time_Server + ok,
                 LumInsightResource.Web_Server + ok, "Real time clock" + ok, LumInsightResource.Timezone + ok, "North" + ok,
                 "Remove unlisted devices=1", "L1" + ok, "S1" + ok, "B1" + ok }, rows.Take(15));
-            Assert.StartsWith("L2=Could not find any recognizable digits", rows[15]);
+            Assert.StartsWith("L2=Input string was not in a correct form", rows[15]);
             Assert.Equal(new[] { "North binding" + ok, LumInsightResource.Operation_Data + ok, LumInsightResource.Fault_Data + ok,
                 "TOS poll rate" + ok, LumInsightResource.TCP_IP + ok, "Reboot" + ok }, rows.Skip(16));
 

@@ -1,4 +1,5 @@
 using System;
+using System.Collections.Concurrent;
 using System.Collections.Generic;
 using System.Linq;
 using System.Reflection;
@@ -8,35 +9,44 @@ using System.Windows.Forms;
 using CommissioningSoftware;
 
 /// <summary>
-/// One main window shared by the tests (its constructor holds its thread 3 s). It runs on a UI
-/// thread of its own, and Run executes test code there, so the screens it opens and the dialogs
-/// they show share that thread's message loop.
+/// One main window shared by the tests (its constructor holds its thread 3 s). It lives on a
+/// thread of its own that runs only the work Run hands it, so no message loop of it runs while
+/// other tests drive windows on their own threads (Mono's X11 driver crashes on that).
 /// </summary>
 public static class MainWindow
 {
     const BindingFlags Any = BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance;
+    static readonly BlockingCollection<Action> work = new BlockingCollection<Action>();
     static ProvisioningToolMDI window;
+    static Thread ui;
 
-    static ProvisioningToolMDI Window
+    static void OnUiThread(Action action)
     {
-        get
+        if (ui == null)
         {
-            if (window == null)
-            {
-                ManualResetEvent ready = new ManualResetEvent(false);
-                Thread ui = new Thread(() =>
-                {
-                    ProvisioningToolMDI w = new ProvisioningToolMDI();
-                    w.Shown += (s, e) => { window = w; ready.Set(); };
-                    Application.Run(w);
-                });
-                ui.SetApartmentState(ApartmentState.STA);
-                ui.IsBackground = true;
-                ui.Start();
-                ready.WaitOne();
-            }
-            return window;
+            ui = new Thread(() => { foreach (Action a in work.GetConsumingEnumerable()) a(); });
+            ui.SetApartmentState(ApartmentState.STA);
+            ui.IsBackground = true;
+            ui.Start();
         }
+        Exception error = null;
+        ManualResetEventSlim done = new ManualResetEventSlim();
+        work.Add(() =>
+        {
+            try
+            {
+                if (window == null)
+                {
+                    window = new ProvisioningToolMDI();
+                    window.Show();
+                }
+                action();
+            }
+            catch (Exception ex) { error = ex; }
+            done.Set();
+        });
+        done.Wait();
+        if (error != null) ExceptionDispatchInfo.Capture(error).Throw();
     }
 
     /// <summary>
@@ -47,7 +57,7 @@ public static class MainWindow
     public static void Run(Action<ProvisioningToolMDI> call, params Action<Form>[] answers)
     {
         Exception error = null;
-        Window.Invoke((MethodInvoker)(() =>
+        OnUiThread(() =>
         {
             Queue<Action<Form>> steps = new Queue<Action<Form>>(answers);
             HashSet<Form> answered = new HashSet<Form>();
@@ -73,7 +83,7 @@ public static class MainWindow
                 catch (Exception ex) { error = ex is TargetInvocationException ? ex.InnerException : ex; }
             }
             if (error == null && steps.Count > 0) error = new Exception(steps.Count + " dialog(s) never shown");
-        }));
+        });
         if (error != null) ExceptionDispatchInfo.Capture(error).Throw();
     }
 

@@ -109,6 +109,7 @@ public class ProjectTests
             New(w);
             ProvisioningToolMDI.UpdateChk.IsUpdated = true;
             w.Save(true, null);
+            Assert.True(ProvisioningToolMDI.UpdateChk.IsUpdated, "after cancel");
             Assert.Equal("", Project.ProjectPropObj.FilePath);
             // A project with a path is saved there without asking.
             Project.ProjectPropObj.FilePath = Path.Combine(Dir, "missing", "x.erdp");
