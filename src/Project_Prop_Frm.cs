@@ -49,7 +49,9 @@ namespace CommissioningSoftware
             txtAuthor.DataBindings.Add(new Binding("Text", ProvisioningToolMDI.dsFile.ProjectPropObj, "Author", false, DataSourceUpdateMode.OnPropertyChanged));
             txtdescription.DataBindings.Add(new Binding("Text", ProvisioningToolMDI.dsFile.ProjectPropObj, "Description", false, DataSourceUpdateMode.OnPropertyChanged));
             txtFilePath.Text = ProvisioningToolMDI.dsFile.ProjectPropObj.FilePath;
-            btnSave.DataBindings.Add(new Binding("Enabled", ProvisioningToolMDI.UpdateChk, "IsUpdated", true, DataSourceUpdateMode.OnPropertyChanged));
+            // One way: Mono disables the window under a modal dialog through Enabled, which a
+            // two-way binding would write back into IsUpdated.
+            btnSave.DataBindings.Add(new Binding("Enabled", ProvisioningToolMDI.UpdateChk, "IsUpdated", true, DataSourceUpdateMode.Never));
             // Any edit marks the project as changed, which enables Save through the binding.
             ProvisioningToolMDI.dsFile.ProjectPropObj.PropertyChanged += new PropertyChangedEventHandler(ProjectProp_PropertyChanged);
         }

@@ -109,8 +109,7 @@ public class ProjectTests
             New(w);
             ProvisioningToolMDI.UpdateChk.IsUpdated = true;
             w.Save(true, null);
-            Assert.True(ProvisioningToolMDI.UpdateChk.IsUpdated, "after cancel");
-            Assert.Equal("", Project.ProjectPropObj.FilePath);
+            Assert.Equal(new object[] { "", true }, new object[] { Project.ProjectPropObj.FilePath, ProvisioningToolMDI.UpdateChk.IsUpdated });
             // A project with a path is saved there without asking.
             Project.ProjectPropObj.FilePath = Path.Combine(Dir, "missing", "x.erdp");
             w.Save(true, null);
