@@ -187,7 +187,7 @@ namespace CommissioningSoftware
             // formattingEnabled is true here so the IsUpdated flag on UpdateChk converts to the
             // button's Enabled state; Save stays disabled until some configuration value reports a
             // change.
-            btnSave.DataBindings.Add(new Binding("Enabled", ProvisioningToolMDI.UpdateChk, "IsUpdated", true, DataSourceUpdateMode.OnPropertyChanged));
+            btnSave.DataBindings.Add(new Binding("Enabled", ProvisioningToolMDI.UpdateChk, "IsUpdated", true, DataSourceUpdateMode.Never));
 
             #endregion Save Button
 

@@ -33,7 +33,7 @@ namespace CommissioningSoftware
             InitializeGridView();
             // Save is enabled only while UpdateChk.IsUpdated is true, so every change on this page
             // sets that flag.
-            btnSave.DataBindings.Add("Enabled", ProvisioningToolMDI.UpdateChk, "IsUpdated", true, DataSourceUpdateMode.OnPropertyChanged);
+            btnSave.DataBindings.Add("Enabled", ProvisioningToolMDI.UpdateChk, "IsUpdated", true, DataSourceUpdateMode.Never);
         }
 
         void SetUIChanges()

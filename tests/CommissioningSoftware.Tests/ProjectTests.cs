@@ -50,7 +50,7 @@ public class ProjectTests
             Box(prop, "txtName").Text = "Site A";
             Box(prop, "txtAuthor").Text = "Ann";
             Assert.True(ProvisioningToolMDI.UpdateChk.IsUpdated);
-            MainWindow.Call(prop, "btnSave_Click", null, EventArgs.Empty);
+            ((Button)prop.Controls.Find("btnSave", true).Single()).PerformClick();
             Assert.False(ProvisioningToolMDI.UpdateChk.IsUpdated);
             Assert.Equal("Ann", Read(path).ProjectPropObj.Author);
             Assert.Equal(path, Box(prop, "txtFilePath").Text);

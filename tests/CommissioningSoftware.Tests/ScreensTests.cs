@@ -6,7 +6,6 @@ using System.Reflection;
 using System.Windows.Forms;
 using CommissioningSoftware;
 using CommissioningSoftware.CLS;
-using CommissioningSoftware.Languages;
 using Newtonsoft.Json;
 using Xunit;
 
@@ -55,21 +54,26 @@ public class ScreensTests
         return columns.Select(c => r.Cells[c].Value).ToArray();
     }
 
-    /// <summary>Sets the dialog's controls by name and value pairs, then clicks the button.</summary>
+    /// <summary>Sets a window's controls by name and value pairs.</summary>
+    static void Set(Form f, object[] pairs)
+    {
+        for (int i = 0; i < pairs.Length; i += 2)
+        {
+            Control c = f.Controls.Find((string)pairs[i], true).Single();
+            if (c is NumericUpDown) ((NumericUpDown)c).Value = Convert.ToDecimal(pairs[i + 1]);
+            else if (c is ComboBox) ((ComboBox)c).SelectedValue = pairs[i + 1];
+            else if (c is CheckBox) ((CheckBox)c).Checked = (bool)pairs[i + 1];
+            else c.Text = (string)pairs[i + 1];
+        }
+    }
+
+    /// <summary>Sets the dialog's controls, then clicks the button.</summary>
     static Action<Form> Press(string button, params object[] pairs)
     {
         return f =>
         {
-            for (int i = 0; i < pairs.Length; i += 2)
-            {
-                Control c = f.Controls.Find((string)pairs[i], true).Single();
-                if (c is NumericUpDown) ((NumericUpDown)c).Value = Convert.ToDecimal(pairs[i + 1]);
-                else if (c is ComboBox) ((ComboBox)c).SelectedValue = pairs[i + 1];
-                else if (c is CheckBox) ((CheckBox)c).Checked = (bool)pairs[i + 1];
-                else c.Text = (string)pairs[i + 1];
-            }
-            f.Controls.Find(button, true).Single().Select();
-            ((Button)f.Controls.Find(button, true).Single()).PerformClick();
+            Set(f, pairs);
+            Find<Button>(f, button).PerformClick();
         };
     }
 
@@ -115,8 +119,8 @@ public class ScreensTests
             foreach (string name in new[] { "  ", "Road#1", " g1 controller " })
             {
                 SetGroup_Override_frm f = new SetGroup_Override_frm("G2_Controller", "G2 Controller", true, 1, 1, 0, false);
-                Assert.False(f.Controls.Find("paneloutputControl", true).Single().Visible);
-                f.Controls.Find("txtgroupname", true).Single().Text = name;
+                Assert.False(Find<Panel>(f, "paneloutputControl").Visible);
+                Find<TextBox>(f, "txtgroupname").Text = name;
                 MainWindow.Call(f, "btnsave_Click", null, EventArgs.Empty);
                 Assert.Equal(DialogResult.None, f.DialogResult);
             }
@@ -188,14 +192,7 @@ public class ScreensTests
             foreach (object[] c in cases)
             {
                 AddSceneDlg_frm f = new AddSceneDlg_frm(true, new Scenes { Profile = "Day" }, list);
-                for (int i = 0; i < c.Length; i += 2)
-                {
-                    Control ctl = f.Controls.Find((string)c[i], true).Single();
-                    if (ctl is NumericUpDown) ((NumericUpDown)ctl).Value = Convert.ToDecimal(c[i + 1]);
-                    else if (ctl is ComboBox) ((ComboBox)ctl).SelectedValue = c[i + 1];
-                    else if (ctl is CheckBox) ((CheckBox)ctl).Checked = (bool)c[i + 1];
-                    else ctl.Text = (string)c[i + 1];
-                }
+                Set(f, c);
                 MainWindow.Call(f, "btnAdd_Click", null, EventArgs.Empty);
                 Assert.Equal(DialogResult.None, f.DialogResult);
             }
@@ -262,7 +259,7 @@ public class ScreensTests
             foreach (string name in new[] { " ", "Hall/1", " hall " })
             {
                 TOSTemplateAddDlg_frm f = new TOSTemplateAddDlg_frm(true, new TemplateMst(), list);
-                f.Controls.Find("txtProfilename", true).Single().Text = name;
+                Find<TextBox>(f, "txtProfilename").Text = name;
                 MainWindow.Call(f, "btnsave_Click", null, EventArgs.Empty);
                 Assert.Equal(DialogResult.None, f.DialogResult);
             }
