@@ -3,6 +3,7 @@ using System.Collections.Generic;
 using System.ComponentModel;
 using System.Reflection;
 using System.ServiceModel;
+using System.Threading;
 using System.Windows.Forms;
 using CommissioningSoftware.CLS;
 using CommissioningSoftware.Communication;
@@ -46,9 +47,21 @@ namespace CommissioningSoftware.Tests
             return Field<DataGridView>(frm, "grddevices").Rows[row];
         }
 
+        // Runs a step of the screen's worker on a thread of its own, as its BackgroundWorker does,
+        // while this thread, which owns the screen, serves the step's Invoke calls.
         static void Call(TestDevices_Frm frm, string method, params object[] args)
         {
-            typeof(TestDevices_Frm).GetMethod(method, BindingFlags.NonPublic | BindingFlags.Instance).Invoke(frm, args);
+            Exception error = null;
+            Thread worker = new Thread(() =>
+            {
+                try { typeof(TestDevices_Frm).GetMethod(method, BindingFlags.NonPublic | BindingFlags.Instance).Invoke(frm, args); }
+                catch (TargetInvocationException ex) { error = ex.InnerException; }
+            });
+            worker.Start();
+            while (!worker.Join(10))
+                Application.DoEvents();
+            if (error != null)
+                throw error;
         }
 
         [Fact]
@@ -78,7 +91,7 @@ namespace CommissioningSoftware.Tests
                     Row(frm, i).Cells["chb"].Value = true;
 
                 // The worker's steps for RECOMMISSION, DIMMING 50% and Troubleshoot, run in turn
-                // (the worker reports progress as the Apply button sets it up).
+                // (the worker reports progress as the buttons set it up).
                 Field<BackgroundWorker>(frm, "bgCommissionWorker").WorkerReportsProgress = true;
                 Call(frm, "Recommission", 2, "RECOMMISSION");
                 Assert.Equal(ZenneLixResource.RECOMMISSIONED, Row(frm, 0).Cells["grdstatus"].Value);
