@@ -16,7 +16,7 @@ namespace CommissioningSoftware
 {
     public partial class Commission_frm : Form
     {
-        BackgroundWorker bgCommissionWorker = new BackgroundWorker();
+        BackgroundWorker bgCommissionWorker;
         // Steps of the running commission and how many are done, for the progress bar.
         int totalsteps;
         int donesteps;
@@ -264,32 +264,25 @@ namespace CommissioningSoftware
             });
             prgprogressbar.Invoke((MethodInvoker)delegate
             {
-                prgprogressbar.Value = Math.Min(100, donesteps * 100 / totalsteps);
+                prgprogressbar.Value = donesteps * 100 / totalsteps;
                 prgprogressbar.Text = step;
             });
         }
 
         private void btnStart_Click(object sender, EventArgs e)
         {
-            if (!bgCommissionWorker.IsBusy)
-            {
-                bgCommissionWorker = new BackgroundWorker();
-                lblerr.Text = string.Empty;
-                grdsteps.Rows.Clear();
-                EnableDisableControl(false);
-                EnableDisableControlWhileCommissioining(false);
-                prgprogressbar.Value = 0;
-                prgprogressbar.Text = string.Empty;
-                prgprogressbar.ProgressColor = Color.GreenYellow;
-                bgCommissionWorker.DoWork += new DoWorkEventHandler(bgCommissionWorker_DoWork);
-                bgCommissionWorker.RunWorkerCompleted += new RunWorkerCompletedEventHandler(bgCommissionWorker_RunWorkerCompleted);
-                bgCommissionWorker.RunWorkerAsync();
-            }
-            else
-            {
-                MessageBox.Show(ZenneLixResource.Action_Applying, ZenneLixResource.Application_Name, MessageBoxButtons.OK,
-                    MessageBoxIcon.Information);
-            }
+            // A new worker per run keeps the handlers of an earlier run from firing again.
+            bgCommissionWorker = new BackgroundWorker();
+            lblerr.Text = string.Empty;
+            grdsteps.Rows.Clear();
+            EnableDisableControl(false);
+            EnableDisableControlWhileCommissioining(false);
+            prgprogressbar.Value = 0;
+            prgprogressbar.Text = string.Empty;
+            prgprogressbar.ProgressColor = Color.GreenYellow;
+            bgCommissionWorker.DoWork += new DoWorkEventHandler(bgCommissionWorker_DoWork);
+            bgCommissionWorker.RunWorkerCompleted += new RunWorkerCompletedEventHandler(bgCommissionWorker_RunWorkerCompleted);
+            bgCommissionWorker.RunWorkerAsync();
         }
 
         private void bgCommissionWorker_DoWork(object sender, DoWorkEventArgs e)
@@ -301,7 +294,7 @@ namespace CommissioningSoftware
             }
             catch (Exception ex)
             {
-                // Only an unreachable controller or a refused login gets here.
+                // Only a controller that can't be reached, times out or refuses the login gets here.
                 result.Code = 1;
                 result.Message = ex.Message;
             }

@@ -1,8 +1,7 @@
 using System;
-using System.ComponentModel;
+using System.Collections.Generic;
 using System.Linq;
 using System.Net;
-using System.Reflection;
 using System.Text;
 using System.Windows.Forms;
 using CommissioningSoftware.CLS;
@@ -47,11 +46,10 @@ namespace CommissioningSoftware.Tests
         }
 
         // Opens the commission screen with F7 on a new project that fill completes, types the
-        // login and runs the worker's job on the window's thread; the rows shown come back as
-        // "step=result".
-        ResultInfo Run(Action<Design> fill, string password, out string[] rows)
+        // login and runs it; gives back the rows shown ("step=result") and the error label.
+        string Run(Action<Design> fill, string password, out string[] rows, params Action<Form>[] answers)
         {
-            ResultInfo result = null;
+            string error = null;
             string[] shown = null;
             MainWindow.Run(w =>
             {
@@ -62,17 +60,21 @@ namespace CommissioningSoftware.Tests
                 fill(ProvisioningToolMDI.dsFile);
                 MainWindow.Call(w, "ProcessCmdKey", new Message(), Keys.F7);
                 Form frm = w.MdiChildren.Single();
-                Assert.Equal("Commission_frm", frm.Name);
                 Find(frm, "txtHostName").Text = controller.HostName;
                 Find(frm, "txtUserName").Text = "ilon";
                 Find(frm, "txtPassword").Text = password;
-                DoWorkEventArgs e = new DoWorkEventArgs(null);
-                MainWindow.Call(frm, "bgCommissionWorker_DoWork", null, e);
-                result = (ResultInfo)e.Result;
+                MainWindow.Call(frm, "btnStart_Click", null, EventArgs.Empty);
+                Assert.False(Find(w, "customTabControl1").Enabled);
+                // The run is over when its end has given the login back.
+                DateTime until = DateTime.Now.AddMinutes(1);
+                while (!Find(frm, "grpLogin").Enabled && DateTime.Now < until)
+                    Application.DoEvents();
+                Assert.True(Find(w, "customTabControl1").Enabled);
+                error = Find(frm, "lblerr").Text;
                 shown = ((DataGridView)Find(frm, "grdsteps")).Rows.Cast<DataGridViewRow>().Select(r => r.Cells[0].Value + "=" + r.Cells[1].Value).ToArray();
-            });
+            }, answers);
             rows = shown;
-            return result;
+            return error;
         }
 
         static Control Find(Form frm, string name)
@@ -94,7 +96,7 @@ namespace CommissioningSoftware.Tests
 
             Design ds = null;
             string[] rows;
-            ResultInfo result = Run(d =>
+            string error = Run(d =>
             {
                 ds = d;
                 ds.GroupMst.GroupList.Clear();
@@ -121,7 +123,7 @@ namespace CommissioningSoftware.Tests
                 ds.TCPIPConfigObj.FixedIP2 = ds.TCPIPConfigObj.FixedIP3 = "0";
                 ds.TCPIPConfigObj.FixedIP4 = "1";
             }, "ilon", out rows);
-            Assert.True(result.Code == 0, result.Message);
+            Assert.Equal("", error);
             Assert.Equal("ilon", ds.CommissionObj.HostPass);
             string ok = "=" + ZenneLixResource.OK;
             Assert.Equal(new[] { "Firmware version=4.06.088", "OLS firmware version" + ok, "FPM status" + ok, "LON network" + ok,
@@ -151,6 +153,31 @@ namespace CommissioningSoftware.Tests
             Assert.Contains("<UCPThostName>SC-North<", Ask("SystemService_Read_Info", "<Data>&lt;iLONSystemService&gt;&lt;UCPTsystemInfoType&gt;SI_NETWORK&lt;/UCPTsystemInfoType&gt;&lt;/iLONSystemService&gt;</Data>"));
         }
 
+        [Fact]
+        public void LoginIsSavedWithTheProject_PreviousOpensDevices_NextOpensTroubleshoot()
+        {
+            string path = System.IO.Path.GetTempFileName();
+            MainWindow.Run(w =>
+            {
+                ProvisioningToolMDI.UpdateChk.IsUpdated = false;
+                MainWindow.Call(w, "LoadNew");
+                ProvisioningToolMDI.dsFile.ProjectPropObj.FilePath = path;
+                ProvisioningToolMDI.dsFile.NodeList.Add(Device("L1", enumNodeTypes.EchelonCPD3000, "Lamp", "04A1B2C3D4E5"));
+                MainWindow.Call(w, "ProcessCmdKey", new Message(), Keys.F7);
+                Form frm = w.MdiChildren.Single();
+                Find(frm, "txtHostName").Text = "sc.test:8099";
+                Assert.True(ProvisioningToolMDI.UpdateChk.IsUpdated);
+                MainWindow.Call(frm, "btnSave_Click", null, EventArgs.Empty);
+                Assert.Contains("\"HostName\":\"sc.test:8099\"", System.IO.File.ReadAllText(path));
+
+                MainWindow.Call(frm, "btnPrevious_Click", null, EventArgs.Empty);
+                Assert.IsType<Device_List_Frm>(w.MdiChildren.Single());
+                MainWindow.Call(w, "ProcessCmdKey", new Message(), Keys.F7);
+                MainWindow.Call(w.MdiChildren.Single(), "btnNext_Click", null, EventArgs.Empty);
+                Assert.Equal("L1", ((DataGridView)Find(w.MdiChildren.Single(), "grddevices")).Rows[0].Cells["grdName"].Value);
+            });
+        }
+
         // An unreachable controller or a refused login stops the run at its first step, with
         // its message, and nothing more is sent.
         [Theory]
@@ -161,9 +188,11 @@ namespace CommissioningSoftware.Tests
             if (stopped)
                 controller.Stop();
             string[] rows;
-            ResultInfo result = Run(d => { }, password, out rows);
-            Assert.Equal(1, result.Code);
-            Assert.Equal(new[] { "Firmware version=" + result.Message }, rows);
+            List<string> box = new List<string>();
+            string error = Run(d => { }, password, out rows, MainWindow.Answer(box, DialogResult.OK));
+            Assert.NotEqual("", error);
+            Assert.Equal(new[] { error }, box);
+            Assert.Equal(new[] { "Firmware version=" + error }, rows);
             if (!stopped)
                 Assert.Contains(">CT_LON<", Get("Net/LON"));
         }
