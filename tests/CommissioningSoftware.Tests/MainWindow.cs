@@ -35,6 +35,9 @@ public static class MainWindow
         {
             try
             {
+                // Application.Run keeps this context on the program's UI thread; Mono drops it
+                // when a modal loop ends, and a worker's completion would then run off this thread.
+                SynchronizationContext.SetSynchronizationContext(new WindowsFormsSynchronizationContext());
                 if (window == null)
                 {
                     window = new ProvisioningToolMDI();
