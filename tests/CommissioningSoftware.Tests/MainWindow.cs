@@ -18,6 +18,13 @@ public static class MainWindow
     const BindingFlags Any = BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance;
     static readonly BlockingCollection<Action> work = new BlockingCollection<Action>();
     static ProvisioningToolMDI window;
+
+    // The screens' workers, the controller calls and the in-process stand-in all share this
+    // process's thread pool, which Mono grows only slowly: start it with room for them all.
+    static MainWindow()
+    {
+        ThreadPool.SetMinThreads(64, 64);
+    }
     static Thread ui;
 
     static void OnUiThread(Action action)
@@ -35,9 +42,6 @@ public static class MainWindow
         {
             try
             {
-                // Application.Run keeps this context on the program's UI thread; Mono drops it
-                // when a modal loop ends, and a worker's completion would then run off this thread.
-                SynchronizationContext.SetSynchronizationContext(new WindowsFormsSynchronizationContext());
                 if (window == null)
                 {
                     window = new ProvisioningToolMDI();
