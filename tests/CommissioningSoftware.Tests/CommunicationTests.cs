@@ -23,6 +23,7 @@ namespace CommissioningSoftware.Tests
 
         public CommunicationTests()
         {
+            MainWindow.Start();
             controller.Start();
             sc = new SmartServerCommunication(controller.HostName, "ilon", "ilon");
         }

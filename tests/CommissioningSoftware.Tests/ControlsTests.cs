@@ -18,6 +18,11 @@ using Xunit;
 /// </summary>
 public class ControlsTests
 {
+    public ControlsTests()
+    {
+        MainWindow.Start();
+    }
+
     const BindingFlags Any = BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance;
 
     static void Press(SplitButton button, int x)

@@ -11,6 +11,11 @@ using Xunit;
 
 public class DeviceListTests
 {
+    public DeviceListTests()
+    {
+        MainWindow.Start();
+    }
+
     const BindingFlags Any = BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance;
     // The class of o, or its base, that declares the (private) member.
     static Type Declaring(object o, Func<Type, bool> has)

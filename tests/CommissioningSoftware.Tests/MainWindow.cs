@@ -19,11 +19,14 @@ public static class MainWindow
     static readonly BlockingCollection<Action> work = new BlockingCollection<Action>();
     static ProvisioningToolMDI window;
 
-    // The screens' workers, the controller calls and the in-process stand-in all share this
-    // process's thread pool, which Mono grows only slowly: start it with room for them all.
-    static MainWindow()
+    /// <summary>
+    /// Makes the main window before a test makes a form on its own thread: Mono hands every
+    /// worker's completion to the thread that made the first form, as the program's one UI
+    /// thread does.
+    /// </summary>
+    public static void Start()
     {
-        ThreadPool.SetMinThreads(64, 64);
+        OnUiThread(() => { });
     }
     static Thread ui;
 
