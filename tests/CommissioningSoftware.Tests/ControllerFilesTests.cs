@@ -22,6 +22,7 @@ public class ControllerFilesTests : IDisposable
 
     public ControllerFilesTests()
     {
+        MainWindow.Start();
         controller.Start();
         sc = new SmartServerCommunication(controller.HostName, "ilon", "ilon");
     }

@@ -8,6 +8,11 @@ using Xunit;
 
 public class MapTests
 {
+    public MapTests()
+    {
+        MainWindow.Start();
+    }
+
     // Runs the Segment Controller screen's geolocation button. While the map dialog is modal, a
     // timer closes the offline warning (nothing answers a ping here), double-clicks the map at
     // the given offsets from its centre, and presses OK or Cancel. Returns the warnings closed.
