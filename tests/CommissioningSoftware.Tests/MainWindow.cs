@@ -1,6 +1,7 @@
 using System;
 using System.Collections.Concurrent;
 using System.Collections.Generic;
+using System.IO;
 using System.Linq;
 using System.Reflection;
 using System.Runtime.ExceptionServices;
@@ -18,6 +19,12 @@ public static class MainWindow
     const BindingFlags Any = BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance;
     static readonly BlockingCollection<Action> work = new BlockingCollection<Action>();
     static ProvisioningToolMDI window;
+
+    static MainWindow()
+    {
+        // Mono's file dialogs fall back to the desktop folder when their last folder is gone, and stop on a missing one.
+        Directory.CreateDirectory(Environment.GetFolderPath(Environment.SpecialFolder.DesktopDirectory));
+    }
 
     /// <summary>
     /// Makes the main window before a test makes a form on its own thread: Mono hands every
