@@ -1,6 +1,7 @@
 using System;
 using System.Linq;
 using System.Reflection;
+using System.Threading;
 using System.Windows.Forms;
 using CommissioningSoftware;
 using CommissioningSoftware.CLS;
@@ -34,7 +35,15 @@ public class ControllerFilesTests : IDisposable
 
     static T Get<T>(object o, string name) { return (T)o.GetType().GetField(name, Any).GetValue(o); }
     static string Err(Form f) { return Get<Label>(f, "lblerr").Text; }
-    static void Click(Form f, string button) { MainWindow.Call(f, button + "_Click", null, EventArgs.Empty); }
+    static void Click(Form f, string button)
+    {
+        // Under Mono the WCF client may post its reply to this form thread's context, which can't run
+        // it while the call blocks the thread: the call would wait out its 2-minute send timeout.
+        SynchronizationContext context = SynchronizationContext.Current;
+        SynchronizationContext.SetSynchronizationContext(null);
+        try { MainWindow.Call(f, button + "_Click", null, EventArgs.Empty); }
+        finally { SynchronizationContext.SetSynchronizationContext(context); }
+    }
 
     static void Login(Form f, string host, string password = "ilon")
     {
@@ -124,7 +133,7 @@ public class ControllerFilesTests : IDisposable
             Assert.Equal(ZenneLixResource.SS_NotReachable_TestDevices_Frm, Err(open));
             Login(open, controller.HostName, "wrong");
             Click(open, "btnList");
-            Assert.NotEqual("", Err(open));
+            Assert.Contains("401", Err(open));
             Login(open, controller.HostName);
             Click(open, "btnList");
             Assert.Equal("No project is stored on the segment controller.", Err(open));
