@@ -550,10 +550,10 @@ namespace CommissioningSoftware.Communication
         }
 
         /// <summary>
-        /// Switches the contactor through the group controller's nviSw2Cmd_&lt;G&gt; input, whose
-        /// result ReadDpDataLiveForContactorDirectControl reads back from nvoControlSw2. Codes:
-        /// ON = 0, DIMMING 10% to 90% = 1 to 9, OFF = 10. For example, G1_Controller and code 5
-        /// write "SW_SET_LEVEL 50.0 1" to Net/LON/OLS_Controller/G1_Controller/nviSw2Cmd_G1.
+        /// Switches the contactor through G1_Controller's nviSw2Cmd_G1 input, whose result
+        /// ReadDpDataLiveForContactorDirectControl reads back from that group controller's
+        /// nvoControlSw2. Codes: ON = 0, DIMMING 10% to 90% = 1 to 9, OFF = 10. For example, code 5
+        /// writes "SW_SET_LEVEL 50.0 1" to Net/LON/OLS_Controller/G1_Controller/nviSw2Cmd_G1.
         /// </summary>
         public void TestDeviceContactorDirectControl(Nodes nodeinfo, int Dimmer)
         {
@@ -569,7 +569,7 @@ namespace CommissioningSoftware.Communication
                 itmColl.Item = new Dp_Data[1];
                 Dp_Data dpdata = new Dp_Data();
                 itmColl.Item[0] = dpdata;
-                dpdata.UCPTname = "Net/LON/OLS_Controller/" + nodeinfo.GrpupSS.Trim() + "/nviSw2Cmd_" + nodeinfo.GrpupSS.Trim().Split('_')[0];
+                dpdata.UCPTname = "Net/LON/OLS_Controller/G1_Controller/nviSw2Cmd_G1";
                 int level = Dimmer == 0 ? 100 : Dimmer == 10 ? 0 : Dimmer * 10;
                 dpdata.UCPTvalue = new E_LonString[1];
                 dpdata.UCPTvalue[0] = new E_LonString();

@@ -78,22 +78,28 @@ namespace CommissioningSoftware.Tests
             Assert.Equal(key, net.DomainKey);
         }
 
-        [Fact]
-        public void TroubleshootScreen_RecommissionsDimsTo50AndReadsItBack()
+        // The troubleshoot screen on the stand-in, filled with the devices and all of them ticked;
+        // its worker reports progress as the buttons set it up.
+        TestDevices_Frm Screen(params Nodes[] devices)
         {
             ProvisioningToolMDI.dsFile = new Design();
             ProvisioningToolMDI.dsFile.CommissionObj.HostName = controller.HostName;
             ProvisioningToolMDI.dsFile.CommissionObj.HostUser = ProvisioningToolMDI.dsFile.CommissionObj.HostPass = "ilon";
-            using (TestDevices_Frm frm = new TestDevices_Frm())
-            {
-                IntPtr handle = frm.Handle;
-                frm.FillDeviceList(new List<Nodes> { Device("L1", enumNodeTypes.EchelonCPD3000), Device("L2", enumNodeTypes.SLSPLS05M1) });
-                for (int i = 0; i < 2; i++)
-                    Row(frm, i).Cells["chb"].Value = true;
+            TestDevices_Frm frm = new TestDevices_Frm();
+            IntPtr handle = frm.Handle;
+            frm.FillDeviceList(new List<Nodes>(devices));
+            for (int i = 0; i < devices.Length; i++)
+                Row(frm, i).Cells["chb"].Value = true;
+            Field<BackgroundWorker>(frm, "bgCommissionWorker").WorkerReportsProgress = true;
+            return frm;
+        }
 
-                // The worker's steps for RECOMMISSION, DIMMING 50% and Troubleshoot, run in turn
-                // (the worker reports progress as the buttons set it up).
-                Field<BackgroundWorker>(frm, "bgCommissionWorker").WorkerReportsProgress = true;
+        [Fact]
+        public void TroubleshootScreen_RecommissionsDimsTo50AndReadsItBack()
+        {
+            using (TestDevices_Frm frm = Screen(Device("L1", enumNodeTypes.EchelonCPD3000), Device("L2", enumNodeTypes.SLSPLS05M1)))
+            {
+                // The worker's steps for RECOMMISSION, DIMMING 50% and Troubleshoot, run in turn.
                 Call(frm, "Recommission", 2, "RECOMMISSION");
                 Assert.Equal(ZenneLixResource.RECOMMISSIONED, Row(frm, 0).Cells["grdstatus"].Value);
                 Call(frm, "SetDimming", 2, "DIMMING 50%");
@@ -122,15 +128,19 @@ namespace CommissioningSoftware.Tests
             Assert.Equal("OFF", sc.ReadDpDataLiveForSingleDeviceSLSPLS05M1(sls).DimmerValue);
         }
 
+        // OLC ON and OLC OFF on a contactor row, then Troubleshoot reads the group controller back.
         [Fact]
-        public void ContactorCommand_IsReadBackFromTheGroupController()
+        public void TroubleshootScreen_SwitchesTheContactorAndReadsItBack()
         {
-            Nodes contactor = Device("C1", enumNodeTypes.ContactorDirect);
-            sc.TestDeviceContactorDirectControl(contactor, 0);
-            Assert.Equal("ON", sc.ReadDpDataLiveForContactorDirectControl().DimmerValue);
-
-            sc.TestDeviceContactorDirectControl(contactor, 10);
-            Assert.Equal("OFF", sc.ReadDpDataLiveForContactorDirectControl().DimmerValue);
+            using (TestDevices_Frm frm = Screen(Device("C1", enumNodeTypes.ContactorDirect)))
+            {
+                foreach (string state in new[] { "ON", "OFF" })
+                {
+                    Call(frm, "SetDimming", 1, "OLC " + state);
+                    Call(frm, "UpdateAttribute", 1);
+                    Assert.Equal(state, Row(frm, 0).Cells["grdfeedback"].Value);
+                }
+            }
         }
 
         [Fact]
