@@ -151,6 +151,23 @@ namespace CommissioningSoftware.Tests
             Assert.Contains(">Net/LON/L1/LuminairCntrl/nviLampValue<", Get("Net/LON/OLS_Controller/G1_Controller/nvoControlSw2"));
             Assert.Contains(">300<", Ask("Read", "<Item><UCPTname>Net/VirtCh/OLS_Apps/PM_opsData/nciPollDelay</UCPTname></Item>"));
             Assert.Contains("<UCPThostName>SC-North<", Ask("SystemService_Read_Info", "<Data>&lt;iLONSystemService&gt;&lt;UCPTsystemInfoType&gt;SI_NETWORK&lt;/UCPTsystemInfoType&gt;&lt;/iLONSystemService&gt;</Data>"));
+
+            // F8: the troubleshoot screen reads the lamp just commissioned as healthy and off.
+            List<string> box = new List<string>();
+            MainWindow.Run(w =>
+            {
+                MainWindow.Call(w, "ProcessCmdKey", new Message(), Keys.F8);
+                Form frm = w.MdiChildren.Single();
+                DataGridViewRow lamp = ((DataGridView)Find(frm, "grddevices")).Rows[0];
+                lamp.Cells["chb"].Value = true;
+                MainWindow.Call(frm, "btnUpdateAttribute_Click", null, EventArgs.Empty);
+                DateTime until = DateTime.Now.AddMinutes(1);
+                while (!Find(frm, "btnUpdateAttribute").Enabled && DateTime.Now < until)
+                    Application.DoEvents();
+                Assert.Equal(new object[] { "L1", ZenneLixResource.OK, ZenneLixResource.OFF, ZenneLixResource.OK },
+                    new[] { "grdName", "grdstatus", "grdfeedback", "grdfailure" }.Select(c => lamp.Cells[c].Value));
+            }, MainWindow.Answer(box, DialogResult.OK));
+            Assert.Equal(new[] { ZenneLixResource.Troubleshooting_Completed_TestDevices_Frm }, box);
         }
 
         [Fact]
