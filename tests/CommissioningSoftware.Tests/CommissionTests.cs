@@ -66,9 +66,7 @@ namespace CommissioningSoftware.Tests
                 MainWindow.Call(frm, "btnStart_Click", null, EventArgs.Empty);
                 Assert.False(Find(w, "customTabControl1").Enabled);
                 // The run is over when its end has given the login back.
-                DateTime until = DateTime.Now.AddMinutes(1);
-                while (!Find(frm, "grpLogin").Enabled && DateTime.Now < until)
-                    Application.DoEvents();
+                WaitUntilEnabled(frm, "grpLogin");
                 Assert.True(Find(w, "customTabControl1").Enabled);
                 error = Find(frm, "lblerr").Text;
                 shown = ((DataGridView)Find(frm, "grdsteps")).Rows.Cast<DataGridViewRow>().Select(r => r.Cells[0].Value + "=" + r.Cells[1].Value).ToArray();
@@ -80,6 +78,15 @@ namespace CommissioningSoftware.Tests
         static Control Find(Form frm, string name)
         {
             return frm.Controls.Find(name, true)[0];
+        }
+
+        // Serves the screen's worker (its Invoke calls and completion) until the run's end has
+        // enabled the control again, for a minute at most.
+        static void WaitUntilEnabled(Form frm, string name)
+        {
+            DateTime until = DateTime.Now.AddMinutes(1);
+            while (!Find(frm, name).Enabled && DateTime.Now < until)
+                Application.DoEvents();
         }
 
         static Nodes Device(string name, enumNodeTypes type, string template, string neuronId)
@@ -161,9 +168,7 @@ namespace CommissioningSoftware.Tests
                 DataGridViewRow lamp = ((DataGridView)Find(frm, "grddevices")).Rows[0];
                 lamp.Cells["chb"].Value = true;
                 MainWindow.Call(frm, "btnUpdateAttribute_Click", null, EventArgs.Empty);
-                DateTime until = DateTime.Now.AddMinutes(1);
-                while (!Find(frm, "btnUpdateAttribute").Enabled && DateTime.Now < until)
-                    Application.DoEvents();
+                WaitUntilEnabled(frm, "btnUpdateAttribute");
                 Assert.Equal(new object[] { "L1", ZenneLixResource.OK, ZenneLixResource.OFF, ZenneLixResource.OK },
                     new[] { "grdName", "grdstatus", "grdfeedback", "grdfailure" }.Select(c => lamp.Cells[c].Value));
             }, MainWindow.Answer(box, DialogResult.OK));
