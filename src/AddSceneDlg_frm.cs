@@ -197,8 +197,8 @@ namespace CommissioningSoftware
                         strValidation = LumInsightResource.LessToMid_AddSceneDlg_frm + Environment.NewLine + LumInsightResource.EqualToMin_AddSceneDlg_frm;
                     }
                     // When all three levels are occupancy-driven, only Min is compared with the
-                    // unoccupied level. Otherwise only the first checked level in Max, Mid, Min
-                    // order is compared. For example, Max 100, Mid 75, Min 50 with Unoccupied 25
+                    // unoccupied level. Otherwise only the lowest checked level is compared. For
+                    // example, Max 100, Mid 75, Min 50 with Unoccupied 25
                     // passes, and with Unoccupied 50 it fails.
                     if (chkOccupMax.Checked && chkOccupMid.Checked && chkOccupMin.Checked)
                     {
@@ -207,14 +207,14 @@ namespace CommissioningSoftware
                             strValidation = LumInsightResource.LessToMin_AddSceneDlg_frm + ")";
                         }
                     }
-                    else if (chkOccupMax.Checked)
+                    else if (chkOccupMax.Checked && !chkOccupMid.Checked && !chkOccupMin.Checked)
                     {
                         if (intmax <= intUnOcc)
                         {
                             strValidation = LumInsightResource.LessToMax_AddSceneDlg_frm + ")";
                         }
                     }
-                    else if (chkOccupMid.Checked)
+                    else if (chkOccupMid.Checked && !chkOccupMin.Checked)
                     {
                         if (intmid <= intUnOcc)
                         {

@@ -207,7 +207,7 @@ public class ScreensTests
             "Unoccupied level must be less than Max level (Unoccupied < Max)",
             "Unoccupied level must be less than Mid level (Unoccupied < Mid)",
             "Mid level must not be greater than Max level (Mid <= Max" + Environment.NewLine + "Min level must not be greater than Mid level (Min <= Mid)",
-            "Unoccupied level must be less than Mid level (Unoccupied < Mid)",
+            "Unoccupied level must be less than Min level (Unoccupied < Min)",
             "Unoccupied level must be less than Min level (Unoccupied < Min)",
             "Scene definition 'night' already exists.",
         }, texts);
