@@ -226,10 +226,9 @@ namespace CommissioningSoftware
                     break;
                 case enumNodeTypes.ContactorDirect:
                     TempNode.NeuronId = "N/A";
-                    // Requires a group whose SSName equals G1_CONTROLLER, ignoring case.
-                    // FirstOrDefault returns null when none exists, and reading GroupName then
-                    // throws.
-                    TempNode.Group = ProvisioningToolMDI.dsFile.GroupMst.GroupList.Where(grp => grp.SSName.ToUpper() == "G1_CONTROLLER").FirstOrDefault().GroupName;
+                    // Uses the group whose SSName equals G1_CONTROLLER, ignoring case.
+                    // When none exists, the group name is left empty.
+                    TempNode.Group = ProvisioningToolMDI.dsFile.GroupMst.GroupList.Where(grp => grp.SSName.ToUpper() == "G1_CONTROLLER").Select(grp => grp.GroupName).FirstOrDefault() ?? string.Empty;
                     TempNode.GrpupSS = "G1_Controller";
                     TempNode.Scene = "N/A";
                     break;
@@ -250,6 +249,7 @@ namespace CommissioningSoftware
             Start = Convert.ToInt32(numstart.Value);
             Count = Convert.ToInt32(numcount.Value);
             int startvalue = Start;
+            int initialcount = _locnodenulk.Count;
             for (int i = 1; i <= Count; i++)
             {
                 DeviceGeozoneName dgn = new DeviceGeozoneName(TempNode.Name);
@@ -264,6 +264,7 @@ namespace CommissioningSoftware
                 if (dgn.CombinedName.Length > 25)
                 {
                     MessageBox.Show(Languages.LumInsightResource.Name_Not25more_BulkDeviceDlg_frm, Languages.LumInsightResource.Application_Name, MessageBoxButtons.OK, MessageBoxIcon.Hand);
+                    _locnodenulk.RemoveRange(initialcount, _locnodenulk.Count - initialcount);
                     return;
                 }
                 else
