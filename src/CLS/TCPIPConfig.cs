@@ -119,10 +119,9 @@ namespace CommissioningSoftware.CLS
                     RaisePropertyChanged("IPAOIP");
                     if (!_ipaoip)
                     {
-                        // This writes the field, not the property, so no DNSAOIP notice is raised.
-                        // A screen showing DNSAOIP must re-read it after IPAOIP turns false.
+                        // This goes through the property, so a DNSAOIP notice is raised if it changes.
                         // Turning IPAOIP true leaves DNSAOIP untouched.
-                        _dnsaoip = false;
+                        DNSAOIP = false;
                     }
                 }
             }
