@@ -636,7 +636,7 @@ namespace CommissioningSoftware
 		{
 			if (!string.IsNullOrEmpty(this.txtDataPort.Text))
 			{
-				if (!Regex.IsMatch(this.txtDataPort.Text, "[0-9]"))
+				if (!Regex.IsMatch(this.txtDataPort.Text, "^[0-9]+$"))
 				{
 					this.lblerr.Text = LumInsightResource.Invalid_Port_Comm_Config_Form;
 					this.txtDataPort.BackColor = Color.Yellow;
@@ -644,7 +644,8 @@ namespace CommissioningSoftware
 				}
 				// A value above 65535 silently reverts to the stored data-collection port, with no
 				// message and no colour change.
-				if (Convert.ToInt32(this.txtDataPort.Text) > 65535)
+				int port;
+				if (!int.TryParse(this.txtDataPort.Text, out port) || port > 65535)
 				{
 					this.txtDataPort.Text = ProvisioningToolMDI.dsFile.DataColectObj.Port.ToString();
 					return;
@@ -777,7 +778,7 @@ namespace CommissioningSoftware
 			}
 			// The name must be at least two letters or digits, with single hyphens allowed only
 			// between them. For example, "SC-01" passes, while "a", "-a" and "a--b" are rejected.
-			if (!Regex.IsMatch(this.txtSCName.Text, "^[a-zA-Z0-9]+(?:-?[a-zA-Z0-9]+)+$"))
+			if (!Regex.IsMatch(this.txtSCName.Text, "^[a-zA-Z0-9](?:-?[a-zA-Z0-9])+$"))
 			{
 				MessageBox.Show(LumInsightResource.Invalid_Segment_Comm_Config_Form + Environment.NewLine, LumInsightResource.Application_Name, MessageBoxButtons.OK, MessageBoxIcon.Hand);
 				this.txtSCName.Text = ProvisioningToolMDI.dsFile.SystemPropObj.Name;

@@ -161,6 +161,7 @@ public class CommConfigTests
             Comm_Config_Form f = F2(w);
             Project.DataColectObj.Port = 8080;
             Assert.Equal("8080", Put(f, "txtDataPort", "70000", "Validating").Text);
+            Assert.Equal("8080", Put(f, "txtDataPort", "99999999999", "Validating").Text);
             Put(f, "txtDataPort", "-", "Validating");
             Assert.Equal(LumInsightResource.Invalid_Port_Comm_Config_Form, Err(f));
 
