@@ -49,7 +49,7 @@ namespace CommissioningSoftware.Communication
                         getmodem.GSMModem.UCPTpinQuoteFlag = false;
                         getmodem.GSMModem.UCPTuserPIN = gprsconfig.PINNumber.Trim();
                         bool isAPN = false; bool isRTScts = false;
-                        foreach (var initCmd in getmodem.ModemInitCmd)
+                        foreach (var initCmd in getmodem.ModemInitCmd ?? new iLon_System_SmartServer.CM_ConfigModemModemInitCmd[0])
                         {
                             // An existing APN command is rewritten in place with the new access
                             // point, which keeps its index. The flag stops a duplicate from being
