@@ -570,15 +570,15 @@ namespace CommissioningSoftware.Communication
                         strArryControl = item1.UCPTvalue[0].Value.Split(splitwithcomma, StringSplitOptions.RemoveEmptyEntries);
                         // The dim level is the seventh token (index 6) of nvoControlData split on
                         // spaces. A value with fewer than seven tokens throws here.
-                        // Convert.ToDecimal parses with the current culture, so the decimal
-                        // separator in the reply must match the PC's locale. Values of 100 or
+                        // Convert.ToDecimal parses with the invariant culture, so a dot is read
+                        // as the decimal separator whatever the PC's locale. Values of 100 or
                         // above show as ON, values of 0 or below show as OFF, and anything in
                         // between is shown as the raw token, for example "50.0".
-                        if (Convert.ToDecimal(strArryControl[6].ToString()) >= 100)
+                        if (Convert.ToDecimal(strArryControl[6].ToString(), CultureInfo.InvariantCulture) >= 100)
                         {
                             tmp_login.DimmerValue = "ON";
                         }
-                        else if (Convert.ToDecimal(strArryControl[6].ToString()) <= 0)
+                        else if (Convert.ToDecimal(strArryControl[6].ToString(), CultureInfo.InvariantCulture) <= 0)
                         {
                             tmp_login.DimmerValue = "OFF";
                         }

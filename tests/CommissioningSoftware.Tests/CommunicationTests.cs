@@ -1,6 +1,7 @@
 using System;
 using System.Collections.Generic;
 using System.ComponentModel;
+using System.Globalization;
 using System.Reflection;
 using System.ServiceModel;
 using System.Threading;
@@ -94,22 +95,31 @@ namespace CommissioningSoftware.Tests
             return frm;
         }
 
+        // On a PC whose locale writes decimals with a comma, as the screen's worker threads take it.
         [Fact]
         public void TroubleshootScreen_RecommissionsDimsTo50AndReadsItBack()
         {
-            using (TestDevices_Frm frm = Screen(Device("L1", enumNodeTypes.EchelonCPD3000), Device("L2", enumNodeTypes.SLSPLS05M1)))
+            CultureInfo.DefaultThreadCurrentCulture = new CultureInfo("de-DE");
+            try
             {
-                // The worker's steps for RECOMMISSION, DIMMING 50% and Troubleshoot, run in turn.
-                Call(frm, "Recommission", 2, "RECOMMISSION");
-                Assert.Equal(ZenneLixResource.RECOMMISSIONED, Row(frm, 0).Cells["grdstatus"].Value);
-                Call(frm, "SetDimming", 2, "DIMMING 50%");
-                Call(frm, "UpdateAttribute", 2);
-                for (int i = 0; i < 2; i++)
+                using (TestDevices_Frm frm = Screen(Device("L1", enumNodeTypes.EchelonCPD3000), Device("L2", enumNodeTypes.SLSPLS05M1), Device("R1", enumNodeTypes.EchelonCPD4000_RF)))
                 {
-                    Assert.Equal(ZenneLixResource.OK, Row(frm, i).Cells["grdstatus"].Value);
-                    Assert.Equal("50.0", Row(frm, i).Cells["grdfeedback"].Value);
-                    Assert.Equal(ZenneLixResource.OK, Row(frm, i).Cells["grdfailure"].Value);
+                    // The worker's steps for RECOMMISSION, DIMMING 50% and Troubleshoot, run in turn.
+                    Call(frm, "Recommission", 2, "RECOMMISSION");
+                    Assert.Equal(ZenneLixResource.RECOMMISSIONED, Row(frm, 0).Cells["grdstatus"].Value);
+                    Call(frm, "SetDimming", 2, "DIMMING 50%");
+                    Call(frm, "UpdateAttribute", 2);
+                    for (int i = 0; i < 3; i++)
+                    {
+                        Assert.Equal(ZenneLixResource.OK, Row(frm, i).Cells["grdstatus"].Value);
+                        Assert.Equal("50.0", Row(frm, i).Cells["grdfeedback"].Value);
+                        Assert.Equal(ZenneLixResource.OK, Row(frm, i).Cells["grdfailure"].Value);
+                    }
                 }
+            }
+            finally
+            {
+                CultureInfo.DefaultThreadCurrentCulture = null;
             }
         }
 
