@@ -735,6 +735,18 @@ namespace CommissioningSoftware.Communication
                         iLon.List(ref msgproproperties, eSelect);
                         isContinue = false;
                     }
+                    catch (FaultException)
+                    {
+                        throw;
+                    }
+                    catch (System.ServiceModel.Security.MessageSecurityException)
+                    {
+                        throw;
+                    }
+                    catch (CommunicationObjectFaultedException)
+                    {
+                        throw;
+                    }
                     catch
                     {
                         System.Threading.Thread.Sleep(5000);//5s sleep
