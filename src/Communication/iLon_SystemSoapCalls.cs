@@ -27,7 +27,8 @@ namespace CommissioningSoftware.Communication
         public void BindClientToSmartServer()
         {
             BasicHttpBinding binding = new BasicHttpBinding();
-            binding.SendTimeout = TimeSpan.FromMinutes(_SendTimeOut);
+            if (_SendTimeOut > 0)
+                binding.SendTimeout = TimeSpan.FromMinutes(_SendTimeOut);
             binding.MaxReceivedMessageSize = Int32.MaxValue;
             binding.ReaderQuotas.MaxStringContentLength = Int32.MaxValue;
             binding.Namespace = "http://wsdl.echelon.com/web_services_ns/ilon100/v4.0/message/";
