@@ -153,9 +153,12 @@ namespace CommissioningSoftware
         private bool LoadMap()
         {
             bool state=CustomMarker.Stuff.PingNetwork("www.google.com");
-            // Short pause so ShowDialog has created the wait dialog's handle before Invoke
+            // Waits until ShowDialog has created the wait dialog's handle before Invoke
             // marshals Close to it. Invoke needs that handle.
-            Thread.Sleep(100);
+            while (!WitNotidlg.IsHandleCreated)
+            {
+                Thread.Sleep(10);
+            }
             WitNotidlg.Invoke(new MethodInvoker(delegate
             {
                 WitNotidlg.Close();
@@ -899,11 +902,13 @@ namespace CommissioningSoftware
                 {
                     DG.DeviceName = DG.DeviceName + "-" + Start.ToString().PadLeft(3, '0');
                     // The limit of 25 characters applies to the combined name including the
-                    // numeric suffix. Only the double-click hook is removed here.
+                    // numeric suffix. The remaining drop ends and both hooks are removed here.
                     if (DG.CombinedName.Length > 25)
                     {
                         MessageBox.Show(LumInsightResource.Name_Not25more_BulkDeviceDlg_frm, LumInsightResource.Application_Name, MessageBoxButtons.OK, MessageBoxIcon.Stop);
+                        counter = 0;
                         gMapControl1.MouseDoubleClick -= new MouseEventHandler(gMapControl1_MouseDoubleClick);
+                        gMapControl1.Paint -= new PaintEventHandler(gMapControl1_Paint);
                         return;
                     }
                     var node = (locnodelst.Where(t => t.Name.ToLower() == DG.DeviceName.ToLower())).FirstOrDefault();
