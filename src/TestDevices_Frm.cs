@@ -223,17 +223,19 @@ namespace CommissioningSoftware
         /// <param name="flag"></param>
         private void Devicestatechange(bool flag)
         {
-            // Every row is set, including rows scrolled out of view.
-            foreach (DataGridViewRow row in grddevices.Rows)
-            {
-                DataGridViewCheckBoxCell dgvch = row.Cells["chb"] as DataGridViewCheckBoxCell;
-                dgvch.Value = flag;
-            }
             // Invoke needs the dialog's window handle, which exists only after ShowDialog has run
-            // on the UI thread; the pause gives it time to get there.
-            Thread.Sleep(100);
+            // on the UI thread; the loop waits until it is there. The grid is set on that thread,
+            // which made it too, and then the dialog is closed.
+            while (!WitNotidlg.IsHandleCreated)
+                Thread.Sleep(100);
             WitNotidlg.Invoke((MethodInvoker)delegate
             {
+                // Every row is set, including rows scrolled out of view.
+                foreach (DataGridViewRow row in grddevices.Rows)
+                {
+                    DataGridViewCheckBoxCell dgvch = row.Cells["chb"] as DataGridViewCheckBoxCell;
+                    dgvch.Value = flag;
+                }
                 WitNotidlg.Close();
             });
         }
@@ -2088,23 +2090,24 @@ namespace CommissioningSoftware
         /// </summary>
         private void selectcheckbox()
         {
-            foreach (DataGridViewCell dgvcell in grddevices.SelectedCells)
-            {
-                // DisplayIndex is compared with ColumnIndex; the two agree while the checkbox
-                // column stays first and columns keep their order.
-                if (grddevices.Columns["chb"].DisplayIndex == dgvcell.ColumnIndex)
-                {
-                    DataGridViewCheckBoxCell dgvch = grddevices.Rows[dgvcell.RowIndex].Cells["chb"] as DataGridViewCheckBoxCell;
-                    // Each selected checkbox cell flips from its own value, so a mixed selection
-                    // stays mixed after the toggle.
-                    grddevices[0, dgvcell.RowIndex].Value = !(bool)dgvch.Value;
-                }
-            }
-            // The same pause as in Devicestatechange lets the dialog open before it is closed
-            // through Invoke.
-            Thread.Sleep(100);
+            // The same wait as in Devicestatechange lets the dialog open; the cells are then
+            // toggled on its thread and it is closed.
+            while (!WitNotidlg.IsHandleCreated)
+                Thread.Sleep(100);
             WitNotidlg.Invoke((MethodInvoker)delegate
             {
+                foreach (DataGridViewCell dgvcell in grddevices.SelectedCells)
+                {
+                    // DisplayIndex is compared with ColumnIndex; the two agree while the checkbox
+                    // column stays first and columns keep their order.
+                    if (grddevices.Columns["chb"].DisplayIndex == dgvcell.ColumnIndex)
+                    {
+                        DataGridViewCheckBoxCell dgvch = grddevices.Rows[dgvcell.RowIndex].Cells["chb"] as DataGridViewCheckBoxCell;
+                        // Each selected checkbox cell flips from its own value, so a mixed selection
+                        // stays mixed after the toggle.
+                        grddevices[0, dgvcell.RowIndex].Value = !(bool)dgvch.Value;
+                    }
+                }
                 WitNotidlg.Close();
             });
         }
