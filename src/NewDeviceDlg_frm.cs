@@ -174,9 +174,9 @@ namespace CommissioningSoftware
                     break;
                 case enumNodeTypes.ContactorDirect:
                     DlgNodeObj.NeuronId = "N/A";
-                    // The group list must hold an entry whose SSName equals G1_CONTROLLER in any
-                    // case. Otherwise FirstOrDefault returns null and reading GroupName throws.
-                    DlgNodeObj.Group = ProvisioningToolMDI.dsFile.GroupMst.GroupList.Where(grp => grp.SSName.ToUpper() == "G1_CONTROLLER").FirstOrDefault().GroupName;
+                    // Uses the group whose SSName equals G1_CONTROLLER in any case. When none
+                    // exists, the group name is left empty.
+                    DlgNodeObj.Group = ProvisioningToolMDI.dsFile.GroupMst.GroupList.Where(grp => grp.SSName.ToUpper() == "G1_CONTROLLER").Select(grp => grp.GroupName).FirstOrDefault() ?? string.Empty;
                     DlgNodeObj.GrpupSS = "G1_Controller";
                     DlgNodeObj.Scene = "N/A";
                     break;
@@ -361,7 +361,7 @@ namespace CommissioningSoftware
             // Names start with a letter or digit, hold at most one underscore, and cannot hold
             // "__", "--", "_-" or "-_". A hyphen must be followed by a letter or digit. For
             // example, "LAMP_01" and "A-B-C" pass, but "LAMP_01_A" and "-LAMP" fail.
-            Match isOk = Regex.Match(txtname.Text.Trim(), @"^(?!.*__.*)(?!.*--.*)(?!.*_-.*)(?!.*-_.*)[a-zA-Z0-9](?:-?[a-zA-Z0-9]+)*_{0,1}(?:-?[a-zA-Z0-9]+)*$");
+            Match isOk = Regex.Match(txtname.Text.Trim(), @"^(?!.*__.*)(?!.*--.*)(?!.*_-.*)(?!.*-_.*)[a-zA-Z0-9](?:-?[a-zA-Z0-9])*_{0,1}(?:-?[a-zA-Z0-9])*$");
             if (isOk.Success)
             {
                 isSuccess = true;
