@@ -510,7 +510,7 @@ namespace CommissioningSoftware.Communication
             // them into a CheckDeviceStatus. A device that reports no failure flags returns with
             // IsFailure left at its default.
             iLON_SoapCalls obj_iLON_SoapCalls = null;
-            CheckDeviceStatus tmp_login = new CheckDeviceStatus();
+            CheckDeviceStatus output = new CheckDeviceStatus();
             try
             {
 
@@ -539,7 +539,7 @@ namespace CommissioningSoftware.Communication
 
                 Item_DataColl node = obj_iLON.Read(ref msgProperties, nodes_);
                 //split the obtained values with respect to space
-                string[] splitwithcomma = { " " };
+                string[] splitwithspace = { " " };
                 string[] strArryControl = new string[13], strArryLCStatus = new string[16];
 
                 // Code = 1 marks the reading as not usable: either no items came back or the
@@ -547,14 +547,14 @@ namespace CommissioningSoftware.Communication
                 // cases.
                 if (node.Item == null)
                 {
-                    tmp_login.Code = 1;
+                    output.Code = 1;
                 }
                 else if (node.UCPTfaultCount > 0)
                 {
                     for (int i = 0; i < node.Item.Length; i++)
                     {
                         int cd = node.Item[i].fault.faultcode.Value;
-                        tmp_login.Code = 1;
+                        output.Code = 1;
                     }
                 }
                 else if (node.Item.Length > 0)
@@ -567,7 +567,7 @@ namespace CommissioningSoftware.Communication
                     if (item1.UCPTvalue[0].Value != null)
                     {
                         // Code to map Control Data 
-                        strArryControl = item1.UCPTvalue[0].Value.Split(splitwithcomma, StringSplitOptions.RemoveEmptyEntries);
+                        strArryControl = item1.UCPTvalue[0].Value.Split(splitwithspace, StringSplitOptions.RemoveEmptyEntries);
                         // The dim level is the seventh token (index 6) of nvoControlData split on
                         // spaces. A value with fewer than seven tokens throws here.
                         // Convert.ToDecimal parses with the invariant culture, so a dot is read
@@ -576,15 +576,15 @@ namespace CommissioningSoftware.Communication
                         // between is shown as the raw token, for example "50.0".
                         if (Convert.ToDecimal(strArryControl[6].ToString(), CultureInfo.InvariantCulture) >= 100)
                         {
-                            tmp_login.DimmerValue = "ON";
+                            output.DimmerValue = "ON";
                         }
                         else if (Convert.ToDecimal(strArryControl[6].ToString(), CultureInfo.InvariantCulture) <= 0)
                         {
-                            tmp_login.DimmerValue = "OFF";
+                            output.DimmerValue = "OFF";
                         }
                         else
                         {
-                            tmp_login.DimmerValue = strArryControl[6].ToString();
+                            output.DimmerValue = strArryControl[6].ToString();
                         }
                     }
 
@@ -597,7 +597,7 @@ namespace CommissioningSoftware.Communication
                         // the reason. For "0 0 1 0 0 0 0 0 0 0 1 0 0 0 0 0" the reasons come out
                         // as "LowSupplyVoltage,LampFailed". Only the exact token "1" counts as a
                         // failure.
-                        strArryLCStatus = item2.UCPTvalue[0].Value.Split(splitwithcomma, StringSplitOptions.RemoveEmptyEntries);
+                        strArryLCStatus = item2.UCPTvalue[0].Value.Split(splitwithspace, StringSplitOptions.RemoveEmptyEntries);
 
                         int index = 0;
                         //for each is used to read all strings in the array of strArryLCStatus
@@ -608,21 +608,21 @@ namespace CommissioningSoftware.Communication
                             {
                                 // value 1 indicates lamp failure and Code to map the failures
                                 //Code declared as 1 to be disbaled in the stop function. This will ensure failure to be checked
-                                tmp_login.Code = 1;
-                                tmp_login.IsFailure = true;
+                                output.Code = 1;
+                                output.IsFailure = true;
                                 // The first failure is stored without a separator, and each later
                                 // failure is appended after a comma. This keeps the list free of a
                                 // leading comma.
-                                if (string.IsNullOrEmpty(tmp_login.FailureReason))
+                                if (string.IsNullOrEmpty(output.FailureReason))
                                 {
                                     //map failure reason by calling function mapfailurereason
-                                    tmp_login.FailureReason += MapfailureReason(index);
+                                    output.FailureReason += MapfailureReason(index);
 
                                 }
                                 else
                                 {
                                     //append failure to previous failure
-                                    tmp_login.FailureReason = tmp_login.FailureReason + "," + MapfailureReason(index);
+                                    output.FailureReason = output.FailureReason + "," + MapfailureReason(index);
                                 }
                             }
                             //increment in the array
@@ -634,7 +634,7 @@ namespace CommissioningSoftware.Communication
 
                 }
 
-                return tmp_login;
+                return output;
             }
             //catch exception
             catch (System.ServiceModel.EndpointNotFoundException ex)

@@ -30,14 +30,14 @@ namespace CommissioningSoftware.Communication
                 // Item[0].
                 dpdata.UCPTname = "Net/LON/iLON App/RTC/nvoRtTimeDate";
 
-                Item_DataColl colorRes = (Item_DataColl)clientProxy.Read(ref msgProps, itmColl);
+                Item_DataColl readRes = (Item_DataColl)clientProxy.Read(ref msgProps, itmColl);
 
                 // A null item list or any fault count above zero yields null, not an exception.
-                if (colorRes.Item != null && colorRes.UCPTfaultCount <= 0)
+                if (readRes.Item != null && readRes.UCPTfaultCount <= 0)
                 {
-                    if (colorRes.Item.Length > 0)
+                    if (readRes.Item.Length > 0)
                     {
-                        var dp = (Dp_Data)colorRes.Item[0];
+                        var dp = (Dp_Data)readRes.Item[0];
                         // DateTime.Parse uses the current thread culture, so the server's date
                         // text must be readable in that culture or a FormatException reaches the
                         // caller.
@@ -466,26 +466,26 @@ namespace CommissioningSoftware.Communication
                 //nvoControlSw2 - contactor
                 dpdata.UCPTname = "Net/LON/OLS_Controller/G1_Controller/nvoControlSw2";
 
-                Item_DataColl colorRes = (Item_DataColl)clientProxy.Read(ref msgProps, itmColl);
+                Item_DataColl readRes = (Item_DataColl)clientProxy.Read(ref msgProps, itmColl);
 
-                if (colorRes.Item == null)
+                if (readRes.Item == null)
                 {
                     // Code 1 means the server returned no items at all.
                     output.Code = 1;
                 }
-                else if (colorRes.UCPTfaultCount > 0)
+                else if (readRes.UCPTfaultCount > 0)
                 {
-                    for (int i = 0; i < colorRes.Item.Length; i++)
+                    for (int i = 0; i < readRes.Item.Length; i++)
                     {
-                        int newf = colorRes.Item[i].fault.faultcode.Value;
+                        int newf = readRes.Item[i].fault.faultcode.Value;
                         output.DimmerValue = "OFF";
                     }
                 }
                 else
                 {
-                    if (colorRes.Item.Length > 0)
+                    if (readRes.Item.Length > 0)
                     {
-                        var dp = (Dp_Data)colorRes.Item[0];
+                        var dp = (Dp_Data)readRes.Item[0];
                         string[] array_sep = { " " };
                         string[] arr_data = { };
                         if (dp.UCPTvalue[0].Value != null)
@@ -650,17 +650,17 @@ namespace CommissioningSoftware.Communication
                 itmdata.UCPThidden = 0;
                 itmdata.UCPThiddenSpecified = true;
 
-                Item_CfgColl get_colorRes = clientProxy.Get(ref msgProps, get_item);
+                Item_CfgColl getRes = clientProxy.Get(ref msgProps, get_item);
 
-                if (get_colorRes.Item == null)
+                if (getRes.Item == null)
                 {
                     output.Code = 1;
                 }
-                else if (get_colorRes.UCPTfaultCount > 0)
+                else if (getRes.UCPTfaultCount > 0)
                 {
-                    for (int i = 0; i < get_colorRes.Item.Length; i++)
+                    for (int i = 0; i < getRes.Item.Length; i++)
                     {
-                        int f = get_colorRes.Item[i].fault.faultcode.Value;
+                        int f = getRes.Item[i].fault.faultcode.Value;
                         // Fault code 6 maps to Code 1 and any other fault code maps to Code 2.
                         // When there are several items, the last one decides.
                         if (f == 6)
@@ -681,11 +681,11 @@ namespace CommissioningSoftware.Communication
                     bool is_changecommissionstatus_done = false;
                     bool is_changeapplicationstatus_done = false;
                     bool is_fetchprogid = false;
-                    for (int i = 0; i < get_colorRes.Item.Length; i++)
+                    for (int i = 0; i < getRes.Item.Length; i++)
                     {
-                        if (get_colorRes.Item[i] != null)
+                        if (getRes.Item[i] != null)
                         {
-                            LON_Device_Cfg chk_commandDetail = (LON_Device_Cfg)get_colorRes.Item[i];
+                            LON_Device_Cfg chk_commandDetail = (LON_Device_Cfg)getRes.Item[i];
                             // With several items, NeuronId is taken from the last non-null one.
                             output.NeuronId = ConvertByteArrayToHexString(chk_commandDetail.UCPTuniqueId);
                             if (chk_commandDetail.Command != null && chk_commandDetail.Command.Length > 0)
@@ -734,7 +734,7 @@ namespace CommissioningSoftware.Communication
 
                     // The first item's status is checked after the command checks and can override
                     // their result. IS_UNCONFIGURED forces 3 and IS_DELETED forces 1.
-                    E_LonString status_value = get_colorRes.Item[0].UCPTitemStatus;
+                    E_LonString status_value = getRes.Item[0].UCPTitemStatus;
                     if (status_value != null)
                     {
                         switch (status_value.Value)
