@@ -30,7 +30,7 @@ namespace CommissioningSoftware.Communication
                 // Item[0].
                 dpdata.UCPTname = "Net/LON/iLON App/RTC/nvoRtTimeDate";
 
-                Item_DataColl readRes = (Item_DataColl)clientProxy.Read(ref msgProps, itmColl);
+                Item_DataColl readRes = clientProxy.Read(ref msgProps, itmColl);
 
                 // A null item list or any fault count above zero yields null, not an exception.
                 if (readRes.Item != null && readRes.UCPTfaultCount <= 0)
@@ -466,7 +466,7 @@ namespace CommissioningSoftware.Communication
                 //nvoControlSw2 - contactor
                 dpdata.UCPTname = "Net/LON/OLS_Controller/G1_Controller/nvoControlSw2";
 
-                Item_DataColl readRes = (Item_DataColl)clientProxy.Read(ref msgProps, itmColl);
+                Item_DataColl readRes = clientProxy.Read(ref msgProps, itmColl);
 
                 if (readRes.Item == null)
                 {
