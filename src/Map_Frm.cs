@@ -876,8 +876,8 @@ namespace CommissioningSoftware
             Start = dlg.Start;
             // asssigning the bulk device validation from node
             DeviceName = dlg.TempNode.Geozone==String.Empty?dlg.TempNode.Name:dlg.TempNode.Geozone+"_"+dlg.TempNode.Name;
-            // Type 6 gets "N/A" as its neuron ID; every other type gets an empty one.
-            NeuronId = dlg.TempNode.TypeId == 6 ? "N/A" : String.Empty;
+            // A Contactor Direct device gets "N/A" as its neuron ID; every other type gets an empty one.
+            NeuronId = dlg.TempNode.TypeId == (int)CLS.enumNodeTypes.ContactorDirect ? "N/A" : String.Empty;
             TypeId = dlg.TempNode.TypeId;
             TypeName = dlg.TempNode.TypeName;
             Scene = dlg.TempNode.Scene;

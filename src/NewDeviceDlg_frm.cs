@@ -55,7 +55,7 @@ namespace CommissioningSoftware
             // Setting SelectedIndex in loadtemplate raises cbtemplate_SelectedIndexChanged, which
             // may replace this default with the template's node type, so the default must be set
             // before loadtemplate runs.
-            SelectedNodeType = 1; // default node type
+            SelectedNodeType = (int)enumNodeTypes.EchelonCPD3000; // default node type
             SetUIChanges();
             loadtemplate();
             loadScene();
@@ -68,7 +68,7 @@ namespace CommissioningSoftware
         public NewDeviceDlg_frm(List<Nodes> tmpnodlst, List<Nodes> Mapnewnodelst)
         {
             InitializeComponent();
-            SelectedNodeType = 1; // default node type
+            SelectedNodeType = (int)enumNodeTypes.EchelonCPD3000; // default node type
             SetUIChanges();
             loadtemplate();
             loadScene();
