@@ -198,8 +198,8 @@ namespace CommissioningSoftware
                     }
                     // When all three levels are occupancy-driven, only Min is compared with the
                     // unoccupied level. Otherwise only the lowest checked level is compared. For
-                    // example, Max 100, Mid 75, Min 50 with Unoccupied 25
-                    // passes, and with Unoccupied 50 it fails.
+                    // example, Max 100, Mid 75, Min 50 with Unoccupied 25 passes, and with
+                    // Unoccupied 50 it fails.
                     if (chkOccupMax.Checked && chkOccupMid.Checked && chkOccupMin.Checked)
                     {
                         if (intMin <= intUnOcc)
