@@ -532,18 +532,17 @@ namespace CommissioningSoftware
                     // The name is the key that links a grid row to its list entry, compared
                     // without regard to case.
                     TemplateMst TemplateObj = loctemplatelst.Where(sn => sn.Name.ToLower() == profileName.ToLower()).FirstOrDefault();
-                    // These handlers are attached before the dialog opens, because the dialog is
-                    // handed TemplateObj itself. Any property change made during the edit, or by
-                    // the copy-back below, sets IsUpdated and so enables Save.
-                    TemplateObj.PropertyChanged += new System.ComponentModel.PropertyChangedEventHandler(selectedtemplate_PropertyChanged);
-                    TemplateObj.CharacteristicsCfg.PropertyChanged += new PropertyChangedEventHandler(CharacteristicsCfg_PropertyChanged);
-                    TemplateObj.ControlCfg.PropertyChanged += new PropertyChangedEventHandler(ControlCfg_PropertyChanged);
-                    TemplateObj.PowerProfileCfg.PropertyChanged += new PropertyChangedEventHandler(PowerProfileCfg_PropertyChanged);
-                    TemplateObj.LimitCfg.PropertyChanged += new PropertyChangedEventHandler(LimitCfg_PropertyChanged);
-                    TemplateObj.TOSCfg.PropertyChanged += new PropertyChangedEventHandler(TOSCfg_PropertyChanged);
                     if (TemplateObj != null)
                     {
-                        
+                        // These handlers are attached before the dialog opens, because the dialog
+                        // is handed TemplateObj itself. Any property change made during the edit,
+                        // or by the copy-back below, sets IsUpdated and so enables Save.
+                        TemplateObj.PropertyChanged += new System.ComponentModel.PropertyChangedEventHandler(selectedtemplate_PropertyChanged);
+                        TemplateObj.CharacteristicsCfg.PropertyChanged += new PropertyChangedEventHandler(CharacteristicsCfg_PropertyChanged);
+                        TemplateObj.ControlCfg.PropertyChanged += new PropertyChangedEventHandler(ControlCfg_PropertyChanged);
+                        TemplateObj.PowerProfileCfg.PropertyChanged += new PropertyChangedEventHandler(PowerProfileCfg_PropertyChanged);
+                        TemplateObj.LimitCfg.PropertyChanged += new PropertyChangedEventHandler(LimitCfg_PropertyChanged);
+                        TemplateObj.TOSCfg.PropertyChanged += new PropertyChangedEventHandler(TOSCfg_PropertyChanged);
                         switch (NodeType)
                         {
                             case enumNodeTypes.EchelonCPD3000:
@@ -734,15 +733,15 @@ namespace CommissioningSoftware
                                 }
                                 break;
                         }
+                        // Removing a new delegate instance works because delegates compare equal by
+                        // target and method.
+                        TemplateObj.PropertyChanged -= new System.ComponentModel.PropertyChangedEventHandler(selectedtemplate_PropertyChanged);
+                        TemplateObj.CharacteristicsCfg.PropertyChanged -= new PropertyChangedEventHandler(CharacteristicsCfg_PropertyChanged);
+                        TemplateObj.ControlCfg.PropertyChanged -= new PropertyChangedEventHandler(ControlCfg_PropertyChanged);
+                        TemplateObj.PowerProfileCfg.PropertyChanged -= new PropertyChangedEventHandler(PowerProfileCfg_PropertyChanged);
+                        TemplateObj.LimitCfg.PropertyChanged -= new PropertyChangedEventHandler(LimitCfg_PropertyChanged);
+                        TemplateObj.TOSCfg.PropertyChanged -= new PropertyChangedEventHandler(TOSCfg_PropertyChanged);
                     }
-                    // Removing a new delegate instance works because delegates compare equal by
-                    // target and method.
-                    TemplateObj.PropertyChanged -= new System.ComponentModel.PropertyChangedEventHandler(selectedtemplate_PropertyChanged);
-                    TemplateObj.CharacteristicsCfg.PropertyChanged -= new PropertyChangedEventHandler(CharacteristicsCfg_PropertyChanged);
-                    TemplateObj.ControlCfg.PropertyChanged -= new PropertyChangedEventHandler(ControlCfg_PropertyChanged);
-                    TemplateObj.PowerProfileCfg.PropertyChanged -= new PropertyChangedEventHandler(PowerProfileCfg_PropertyChanged);
-                    TemplateObj.LimitCfg.PropertyChanged -= new PropertyChangedEventHandler(LimitCfg_PropertyChanged);
-                    TemplateObj.TOSCfg.PropertyChanged -= new PropertyChangedEventHandler(TOSCfg_PropertyChanged);
                     
                 }
                 else if (grdtemplates.CurrentCell != null && grdtemplates.CurrentCell.ColumnIndex == 8)

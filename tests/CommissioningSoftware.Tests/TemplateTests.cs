@@ -97,6 +97,15 @@ public class TemplateTests
             ClickCell(frm, 7, 0);
             Assert.Equal(new object[] { "LC 2", 0, false, "LC 2" }, new object[] { List(frm)[0].Name, List(frm)[0].ControlCfg.CoolDownTm, List(frm)[0].ControlCfg.IsCoolDownTm, Project.NodeList[0].Template });
             Assert.Equal("LC 2", ((DataGridView)Find(frm, "grdtemplates")).Rows[0].Cells["grdProfileName"].Value);
+
+            // A stored name with surrounding spaces finds no entry from the trimmed grid name:
+            // its edit click opens nothing and changes nothing.
+            File.WriteAllText(path, File.ReadAllText(path).Replace("\"LC 1\"", "\" LC 1 \""));
+            ProvisioningToolMDI.UpdateChk.IsUpdated = false;
+            Assert.True((bool)MainWindow.Call(w, "LoadOpen"));
+            frm = Open(w, false);
+            ClickCell(frm, 7, 0);
+            Assert.Equal(" LC 1 ", List(frm).Single().Name);
         },
         Ok("txtProfilename", " LC 1 ", "txtDescription", "Main road", "cbWarmupTime", 5, "numLowControlV", 1.5, "numHighControlV", 9.5,
            "numDefaultLevel", 80, "cbSupplyVoltage", 120, "numLampFail", 30, "numVoltageFault", 15, "numPowerFault", 25,
@@ -109,7 +118,8 @@ public class TemplateTests
             Assert.Equal(new object[] { 0.75m, 9, 120, true }, new object[] { ((NumericUpDown)Find(f, "numPowerFactor")).Value,
                 ((ComboBox)Find(f, "cbLampType")).SelectedValue, ((ComboBox)Find(f, "cbSupplyVoltage")).SelectedValue, ((CheckBox)Find(f, "chkCoolDownTm")).Checked });
             Ok("txtProfilename", "LC 2", "chkCoolDownTm", false)(f);
-        });
+        },
+        MainWindow.Choose(path));
     }
 
     [Fact]
